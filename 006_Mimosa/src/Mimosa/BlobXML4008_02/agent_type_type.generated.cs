@@ -1,0 +1,49 @@
+namespace Mimosa.BlobXML4008_02 {
+    
+    
+    /// <summary>
+    /// Agent type reference row, keyed by site, id and type code, with the shared optional audit
+    /// columns.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_4008_02")]
+    public class agent_typeTYPE {
+
+        public headerLcinfo lcinfo;
+        
+        /// <summary>
+        /// Written as hex text; a null array leaves the attribute out.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] agent_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint agent_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint agent_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+}

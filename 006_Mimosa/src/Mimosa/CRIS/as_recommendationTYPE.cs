@@ -1,0 +1,89 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Mimosa.CRIS {
+	
+	/// <remarks/>
+	public class as_recommendationTYPE {
+		
+		/// <remarks/>
+		[XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public row_status_typeTYPELcinfo lcinfo;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute(DataType="hexBinary")]
+		public byte[] asset_org_site;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public uint asset_id;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public System.DateTime gmt_recommendation;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute(DataType="hexBinary")]
+		public byte[] by_agent_site;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public uint by_agent_id;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public short loc_hr_delta;
+		
+		/// <remarks/>
+		[XmlIgnoreAttribute()]
+		public bool loc_hr_deltaSpecified;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public ushort loc_min_delta;
+		
+		/// <remarks/>
+		[XmlIgnoreAttribute()]
+		public bool loc_min_deltaSpecified;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public uint priority_type_code;
+		
+		/// <remarks/>
+		[XmlIgnoreAttribute()]
+		public bool priority_type_codeSpecified;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public string name;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public System.DateTime gmt_last_updated;
+		
+		/// <remarks/>
+		[XmlIgnoreAttribute()]
+		public bool gmt_last_updatedSpecified;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute(DataType="hexBinary")]
+		public byte[] last_upd_db_site;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public uint last_upd_db_id;
+		
+		/// <remarks/>
+		[XmlIgnoreAttribute()]
+		public bool last_upd_db_idSpecified;
+		
+		/// <remarks/>
+		[XmlAttributeAttribute()]
+		public ushort rstat_type_code;
+		
+		/// <remarks/>
+		[XmlIgnoreAttribute()]
+		public bool rstat_type_codeSpecified;
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Mimosa.CRIS {
+    /// <summary>
+    /// Lookup record for a work chr data type, keyed by the wc_ site, id and code attributes.
+    /// </summary>
+    public class work_chr_data_typeTYPE {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public row_status_typeTYPELcinfo lcinfo;
+        
+        /// <summary>
+        /// A null array omits this attribute, but wc_db_id and wc_type_code are still written as
+        /// numbers.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] wc_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint wc_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint wc_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        /// <summary>
+        /// When false, gmt_last_updated is left out on write regardless of its value.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+}

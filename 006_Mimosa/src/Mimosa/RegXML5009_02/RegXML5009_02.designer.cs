@@ -1,0 +1,236 @@
+namespace Mimosa.RegXML5009_02 {
+    using System.Xml.Serialization;
+
+
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    public class mim_5009 {
+        
+        [System.Xml.Serialization.XmlElementAttribute("query_sg_children_ack", typeof(query_sg_children_ack))]
+        [System.Xml.Serialization.XmlElementAttribute("query_sg_children_req", typeof(query_sg_children_req))]
+        public object Item;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    public class query_sg_children_ack {
+        
+        public header header;
+        
+        public param param;
+        
+        public status status;
+        
+        [System.Xml.Serialization.XmlElementAttribute("row")]
+        public row[] row;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    public class header {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string session_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_non_active_rows;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_non_active_rowsSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_CRIS_ref_data_rows;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_CRIS_ref_data_rowsSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_row_info_columns;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_row_info_columnsSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_lc_info_columns;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_lc_info_columnsSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    public class headerLcinfo {
+        
+        [System.Xml.Serialization.XmlElementAttribute("attr_name")]
+        public string[] attr_name;
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public string[] value;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    public class segment_typeTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string default_mnemonic;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    public class segmentTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public charYN segment_group_yn;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    public class row {
+        
+        public segmentTYPE segment;
+        
+        public segment_typeTYPE segment_type;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    public class status {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool success;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_text;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint row_count;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool row_countSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    public class param {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool count_only;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool count_onlySpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    public class query_sg_children_req {
+        
+        public header header;
+        
+        public param param;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5009_02", IsNullable=false)]
+    public class server {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+    }
+}

@@ -1,0 +1,254 @@
+namespace Mimosa.RegXML5028_02 {
+    using System.Xml.Serialization;
+
+
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    public class mim_5028 {
+        
+        [System.Xml.Serialization.XmlElementAttribute("query_as_blob_data_req", typeof(query_as_blob_data_req))]
+        [System.Xml.Serialization.XmlElementAttribute("query_as_blob_data_ack", typeof(query_as_blob_data_ack))]
+        public object Item;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02", IsNullable=false)]
+    public class query_as_blob_data_ack {
+        
+        public header header;
+        
+        public param param;
+        
+        public status status;
+        
+        [System.Xml.Serialization.XmlElementAttribute("row")]
+        public row[] row;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02", IsNullable=false)]
+    public class header {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string session_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_non_active_rows;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_non_active_rowsSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_CRIS_ref_data_rows;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_CRIS_ref_data_rowsSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_row_info_columns;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_row_info_columnsSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool include_lc_info_columns;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool include_lc_info_columnsSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    public class headerLcinfo {
+        
+        [System.Xml.Serialization.XmlElementAttribute("attr_name")]
+        public string[] attr_name;
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public string[] value;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    public class blob_content_typeTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] blct_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blct_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blc_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    public class blob_data_typeTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] bd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string abbrev;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    public class asset_blob_dataTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] bd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] blct_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blct_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blc_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string assoc_file_name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="base64Binary")]
+        public byte[] image_data;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02", IsNullable=false)]
+    public class row {
+        
+        public asset_blob_dataTYPE asset_blob_data;
+        
+        public blob_data_typeTYPE blob_data_type;
+        
+        public blob_content_typeTYPE blob_content_type;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5028_02", IsNullable=false)]
+    public class status {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool success;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_text;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint row_count;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool row_countSpecified;
+    }
+}

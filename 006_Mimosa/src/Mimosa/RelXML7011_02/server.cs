@@ -1,0 +1,14 @@
+namespace Mimosa.RelXML7011_02 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7011_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7011_02", IsNullable=false)]
+    public partial class server {
+        
+        public headerLcinfo lcinfo;
+        
+        /// <summary>
+        /// A null name leaves the attribute out.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+namespace Mimosa.WorkXML8002_03 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_8002_03")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_8002_03", IsNullable=false)]
+	public class query_sol_for_sg_req {
+        public  header header;
+        public  param param;
+    }
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+namespace Mimosa.WorkXML8003_03 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_8003_03")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_8003_03", IsNullable=false)]
+	public class status {
+        public  Mimosa.WorkXML8003_03.headerLcinfo lcinfo;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public  bool success;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public  string message_code;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public  string message_text;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public  uint row_count;
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public  bool row_countSpecified;
+    }
+}

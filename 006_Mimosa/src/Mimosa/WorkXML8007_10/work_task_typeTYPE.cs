@@ -1,0 +1,90 @@
+using System.Xml.Serialization;
+namespace Mimosa.WorkXML8007_10
+{
+	/// <summary>
+	/// Class for : Work_task_type Work task enumeration list
+	/// </summary>
+	[XmlType(Namespace = "http://www.mimosa.org/TechXMLV3-0/mim_8007_10")]
+	public class work_task_typeTYPE
+	{
+		/// <summary>
+		/// Log control information (LCinfo) headerLcinfo
+		/// </summary>
+		public headerLcinfo lcinfo;
+
+
+		/// <summary>
+		/// hexBinary, 6 bytes maximum
+		///  Site number of work task enumeration list (site fully qualified)
+		/// </summary>
+		[XmlAttribute(DataType = "hexBinary")]
+		public byte[] task_db_site;
+
+
+		/// <summary>
+		/// Database reference ID for work task enumeration entry
+		/// </summary>
+		[XmlAttribute(DataType = "unsignedInt")]
+		public uint task_db_id;
+
+
+		/// <summary>
+		/// Work task type code item
+		/// </summary>
+		[XmlAttribute(DataType = "unsignedInt")]
+		public uint task_type_code;
+
+
+		/// <summary>
+		/// Name of work task type entry
+		/// </summary>
+		[XmlAttribute(DataType = "string")]
+		public string name;
+
+
+		/// <summary>
+		/// GMT date and time when last updated
+		/// </summary>
+		[XmlAttribute(DataType = "dateTime")]
+		public System.DateTime gmt_last_updated;
+
+		/// <summary>
+		/// task_type_code is always written. Only gmt_last_updated depends on this flag.
+		/// </summary>
+		[XmlIgnoreAttribute]
+		public bool gmt_last_updatedSpecified;
+
+		/// <summary>
+		/// hexBinary, 6 bytes maximum
+		///  Database site number of agent when last updated (site fully qualified)
+		/// </summary>
+		[XmlAttribute(DataType = "hexBinary")]
+		public byte[] last_upd_db_site;
+
+
+		/// <summary>
+		/// Database reference ID of agent when last updated
+		/// </summary>
+		[XmlAttribute(DataType = "unsignedInt")]
+		public uint last_upd_db_id;
+
+		/// <summary>
+		/// The flag covers only the id. last_upd_db_site is written whenever it is non-null.
+		/// </summary>
+		[XmlIgnoreAttribute]
+		public bool last_upd_db_idSpecified;
+
+
+		/// <summary>
+		/// Record status type identifier (enumeration)
+		/// </summary>
+		[XmlAttribute(DataType = "unsignedShort")]
+		public ushort rstat_type_code;
+
+		/// <summary>
+		/// When the flag is false, rstat_type_code is omitted and reads back as 0.
+		/// </summary>
+		[XmlIgnoreAttribute]
+		public bool rstat_type_codeSpecified;
+	}
+}

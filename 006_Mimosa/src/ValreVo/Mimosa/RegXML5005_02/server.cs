@@ -1,0 +1,15 @@
+namespace ValreVo.Mimosa.RegXML5005_02 {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Server name holder. A null name is omitted.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5005_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_5005_02", IsNullable=false)]
+    public class server {
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+    }
+}

@@ -1,0 +1,147 @@
+namespace ValreVo.Mimosa.WorkXML8007_08
+{
+    using System;
+
+    /// <summary>
+    /// Priority type. Other records refer to it through priority_type_code alone, with no site or
+    /// db part to the key.
+    /// </summary>
+    [System.Xml.Serialization.XmlType(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_8007_08")]
+    public class priority_typeTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        /// <summary>
+        /// Always written; 0 goes out when unset, and records that give a priority of 0 would then
+        /// match it.
+        /// </summary>
+        private uint priority_type_codeField;
+        
+        /// <summary>
+        /// Null omits the attribute.
+        /// </summary>
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttribute()]
+        public uint priority_type_code {
+            get {
+                return this.priority_type_codeField;
+            }
+            set {
+                this.priority_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+
+        private bool gmt_last_updatedSpecifiedField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedSpecifiedField;
+            }
+            set {
+                this.gmt_last_updatedSpecifiedField = value;
+            }
+        }
+
+        private byte[] last_upd_db_siteField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        private uint last_upd_db_idField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+
+        private bool last_upd_db_idSpecifiedField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idSpecifiedField;
+            }
+            set {
+                this.last_upd_db_idSpecifiedField = value;
+            }
+        }
+
+        private ushort rstat_type_codeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+
+        private bool rstat_type_codeSpecifiedField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeSpecifiedField;
+            }
+            set {
+                this.rstat_type_codeSpecifiedField = value;
+            }
+        }
+    }
+}

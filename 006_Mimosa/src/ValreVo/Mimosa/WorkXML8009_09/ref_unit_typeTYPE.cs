@@ -1,0 +1,54 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+
+namespace ValreVo.Mimosa.WorkXML8009_09 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Reference unit that eng_unit_typeTYPE records point to through ru_type_code.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_8009_09")]
+    public class ref_unit_typeTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        /// <summary>
+        /// Always written; matches ru_type_code on engineering unit records.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ru_type_code;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string physics_descr;
+        
+        /// <summary>
+        /// Omitted unless gmt_last_updatedSpecified is true.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+}
