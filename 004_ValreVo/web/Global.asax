@@ -1,0 +1,1 @@
+<%@ Application Inherits="Mimosa.Global" Language="C#" %>
