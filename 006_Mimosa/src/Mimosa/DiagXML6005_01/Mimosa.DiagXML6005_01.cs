@@ -550,7 +550,7 @@ namespace Mimosa.DiagXML6005_01 {
     }
     
     /// <summary>
-    /// Filter for the remaining-life query. The asset key is always sent. The agent, assessment
+    /// Filter for the remaining-life query. The segment key is always sent. The agent, assessment
     /// window, last_n_data and count_only filters are sent only when their flags are set.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_6005_01")]
@@ -560,10 +560,10 @@ namespace Mimosa.DiagXML6005_01 {
         public headerLcinfo lcinfo;
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
-        public byte[] asset_org_site;
+        public byte[] segment_site;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public uint asset_id;
+        public uint segment_id;
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
         public byte[] by_agent_site;

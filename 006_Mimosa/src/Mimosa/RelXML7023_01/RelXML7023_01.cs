@@ -195,20 +195,6 @@ namespace Mimosa.RelXML7023_01 {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7023_01")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7023_01", IsNullable=false)]
-    public class query_sg_ev_rec_ack {
-        
-        public header header;
-        
-        public param param;
-        
-        public status status;
-        
-        [System.Xml.Serialization.XmlElementAttribute("row")]
-        public row[] row;
-    }
-
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7023_01")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7023_01", IsNullable=false)]
     public class param {
         
         public headerLcinfo lcinfo;

@@ -80,7 +80,7 @@ namespace Mimosa.SampleXML3002_01 {
         public bool ev_type_codeSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public paramInclude_family_ev_types include_family_ev_types;
+        public bool include_family_ev_types;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool include_family_ev_typesSpecified;
@@ -101,7 +101,7 @@ namespace Mimosa.SampleXML3002_01 {
         public string last_n_data;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public paramCount_only count_only;
+        public bool count_only;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool count_onlySpecified;

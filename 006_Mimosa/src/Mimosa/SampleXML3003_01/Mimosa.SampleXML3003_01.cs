@@ -268,7 +268,7 @@ namespace Mimosa.SampleXML3003_01 {
         public bool ev_type_codeSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public paramInclude_family_ev_types include_family_ev_types;
+        public bool include_family_ev_types;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool include_family_ev_typesSpecified;
@@ -292,7 +292,7 @@ namespace Mimosa.SampleXML3003_01 {
         public bool last_n_dataSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public paramCount_only count_only;
+        public bool count_only;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool count_onlySpecified;

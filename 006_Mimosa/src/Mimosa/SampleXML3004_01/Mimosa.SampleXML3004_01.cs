@@ -281,7 +281,7 @@ namespace Mimosa.SampleXML3004_01 {
         public bool last_n_dataSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public paramCount_only count_only;
+        public bool count_only;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool count_onlySpecified;

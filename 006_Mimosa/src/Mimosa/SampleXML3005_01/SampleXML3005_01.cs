@@ -172,7 +172,7 @@ namespace Mimosa.SampleXML3005_01 {
         /// count_only is written only when count_onlySpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public paramCount_only count_only;
+        public bool count_only;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool count_onlySpecified;

@@ -1,4 +1,4 @@
-namespace ValreVo.Mimosa.CRIS {
+namespace Mimosa {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3038")]
@@ -53,7 +53,10 @@ namespace ValreVo.Mimosa.CRIS {
         
         N,
     }
-   
+}
+
+namespace Mimosa.CRIS {
+    using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3038")]
     [System.SerializableAttribute()]
@@ -245,7 +248,7 @@ namespace ValreVo.Mimosa.Utilities
     }
 }
 
-namespace ValreVo.Mimosa.CRIS {
+namespace Mimosa.CRIS {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3038")]
