@@ -12,7 +12,7 @@ namespace ValreVo.Mimosa.Adapter.EAMAdapter
     /// request, calls an external system, or keeps state between calls, so each call returns a
     /// fresh, independent object graph.
     /// </summary>
-    public class EAMAdapter : MimosaAdapter
+    public partial class EAMAdapter : MimosaAdapter
     {
         /// <summary>
         /// The requestForWork argument is never read, so a null or malformed request still produces

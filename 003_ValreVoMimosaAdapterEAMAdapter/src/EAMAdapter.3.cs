@@ -7,7 +7,7 @@ namespace ValreVo.Mimosa.Adapter.EAMAdapter
     /// Loopback adapter that answers work requests with fixed sample data instead of contacting a
     /// maintenance system, so callers of the MimosaAdapter interface can be exercised end to end.
     /// </summary>
-    public class EAMAdapter : MimosaAdapter
+    public partial class EAMAdapter : MimosaAdapter
     {
         /// <summary>
         /// Create a Segment Request For Work,

@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 
 using ValreVo.Mimosa.Adapter;
 using ValreVo.Mimosa.Adapter.WorkInterface;
-using ValreVo.Mimosa.Adapter.FileInterface;
-using ValreVo.Mimosa.Adapter.StandardInterface;
-using ValreVo.Mimosa.Adapter.DbAdapter;
 
 
 
@@ -15,7 +12,7 @@ namespace ValreVo.Mimosa.Adapter.EAMAdapter
     /// Adapter whose work-request audit query builds its results entirely from fixed literals in
     /// code, without reading any data source.
     /// </summary>
-    public class EAMAdapter: ValreVo.Mimosa.Adapter.MimosaAdapter
+    public partial class EAMAdapter: ValreVo.Mimosa.Adapter.MimosaAdapter
     {
 
         #region "Work Request Processing"

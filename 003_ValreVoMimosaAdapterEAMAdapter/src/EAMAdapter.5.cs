@@ -9,7 +9,7 @@ namespace ValreVo.Mimosa.Adapter.EAMAdapter
     /// Loopback adapter for integration testing. It answers audit queries with fixed sample data
     /// instead of reading from a maintenance system.
     /// </summary>
-    public class EAMAdapter : MimosaAdapter
+    public partial class EAMAdapter : MimosaAdapter
     {
         /// <summary>
         /// Ignores paramList entirely, so every call returns the same two audits whatever the query

@@ -1,6 +1,5 @@
 using System;
 using ValreVo.Mimosa.Adapter;
-using ValreVo.Mimosa.Adapter.AssetInterface;
 using ValreVo.Mimosa.Adapter.WorkInterface;
 
 namespace ValreVo.Mimosa.Adapter.EAMAdapter
@@ -9,7 +8,7 @@ namespace ValreVo.Mimosa.Adapter.EAMAdapter
 	/// Test adapter that answers work request lookups with fixed sample data instead of querying a
 	/// back end.
 	/// </summary>
-	public class EAMAdapter : MimosaAdapter
+	public partial class EAMAdapter : MimosaAdapter
 	{
 		/// <summary>
 		/// Returns the same two sample work requests on every call. The query parameters are never

@@ -3,7 +3,7 @@ using ValreVo.Mimosa.Adapter;
 using ValreVo.Mimosa.Adapter.WorkInterface;
 
 namespace ValreVo.Mimosa.Adapter.EAMAdapter {
-    public class EAMAdapter : MimosaAdapter {
+    public partial class EAMAdapter : MimosaAdapter {
 
         /// <summary>
         /// Returns two fixed work orders whatever the query holds; paramList is never read, so

@@ -8,7 +8,7 @@ namespace ValreVo.Mimosa.Adapter.EAMAdapter
     /// Sample adapter that claims work and trend support, accepts any database connection, and
     /// serves fixed audit data for testing.
     /// </summary>
-    public class EAMAdapter : MimosaAdapter
+    public partial class EAMAdapter : MimosaAdapter, IWorkInterface
     {
         /// <summary>
         /// No state to set up; every member either returns a constant or builds its data per call.

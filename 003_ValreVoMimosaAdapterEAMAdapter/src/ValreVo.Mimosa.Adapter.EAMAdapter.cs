@@ -1,6 +1,6 @@
 namespace ValreVo.Mimosa.Adapter.EAMAdapter
 {
-public class EAMAdapter: ValreVo.Mimosa.Adapter.MimosaAdapter
+public partial class EAMAdapter: ValreVo.Mimosa.Adapter.MimosaAdapter, ValreVo.Mimosa.Adapter.TrendInterface.ITrendInterface
 {
     public ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes CreateScalarDataAndAlarms (ValreVo.Mimosa.Adapter.MeasurementEvent measurementEvent)
     {

@@ -1,7 +1,3 @@
-using ValreVo.Mimosa.Adapter.Asset;
-using ValreVo.Mimosa.Adapter.DataTypes;
-using ValreVo.Mimosa.Adapter.Material;
-
 namespace ValreVo.Mimosa.Adapter.WorkInterface
 {
     /// <summary>
