@@ -373,7 +373,7 @@ namespace ValreVo.Mimosa.Mapper
 							// the rewrite. The inserted element supplies its own line breaks and
 							// tabs to match.
 							doc.PreserveWhitespace = true;
-							doc.Load(ConfigurationSettings.AppSettings["XmlFilePath"].ToString()+"Work.xml");
+							doc.Load(ConfigurationSettings.AppSettings["XmlFilePath"].ToString()+"work.xml");
 							System.Xml.XmlNode root = doc.DocumentElement;
 							// The root attribute maxId holds the last id issued. If maxId="41",
 							// the new object gets objectId 42 and the attribute becomes "42".

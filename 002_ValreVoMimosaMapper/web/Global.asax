@@ -1,0 +1,1 @@
+<%@ Application Inherits="Mapper.Global" Language="C#" %>
