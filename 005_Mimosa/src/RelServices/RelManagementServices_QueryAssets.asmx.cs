@@ -8,8 +8,6 @@ using Mimosa.RelXML7004_02;
 using Mimosa.RelXML7005_01;
 using Mimosa.RelXML7006_02;
 using Mimosa.Utilities;
-using MimosaLibrary;
-using MimosaOSAEAIManagement;
 using Mimosa.RelXML7007_02;
 using Mimosa.RelXML7008_02;
 using Mimosa.RelXML7009_02;

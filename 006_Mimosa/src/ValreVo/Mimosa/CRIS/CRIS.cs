@@ -241,7 +241,7 @@ namespace ValreVo.Mimosa.Utilities
 
         public static byte[] BuildSite( int highWord, int lowWord )
         {
-            string id = string.Format( "{0,8:x}{1,8:x}", highWord, lowWord );
+            string id = string.Format( "{0:x8}{1:x8}", highWord, lowWord );
             Encoding encoding = System.Text.Encoding.ASCII;
             return encoding.GetBytes( id );
         }
