@@ -1,4 +1,3 @@
-using System.Text;
 using Xunit;
 using Blob = Mimosa.BlobXML4002_01;
 using Rel = Mimosa.RelXML7023_01;
@@ -12,7 +11,7 @@ namespace ValreVo.Mimosa.Tests
         private static void AssertNotImplemented(bool success, string code, string text)
         {
             Assert.False(success);
-            Assert.Equal(Encoding.ASCII.GetString(ValreVo.Mimosa.Utilities.Utility.defaultDatabaseSite) + "-0006", code);
+            Assert.Equal("0000000000000000-0006", code);
             Assert.Equal("Function Not Implemented", text);
         }
 
