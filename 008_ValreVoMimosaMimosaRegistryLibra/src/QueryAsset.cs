@@ -1,8 +1,7 @@
-using ValreVo.Mimosa.DBMimosaRegistry;
 using System.Xml.Serialization;
 using ValreVo.Mimosa.Adapter;
 using System.Data.SqlClient;
-using ValreVo.Mimosa.RegXML5005_02;
+using Mimosa.RegXML5005_02;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary
 {
@@ -23,7 +22,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             qack.header = qreq.header;
             qack.param = qreq.param;
 
-            qack.status = new ValreVo.Mimosa.RegXML5005_02.status();
+            qack.status = new global::Mimosa.RegXML5005_02.status();
             qack.status.message_code = "1"; //Success
             qack.status.message_text = "Success";
             qack.status.row_countSpecified = true;

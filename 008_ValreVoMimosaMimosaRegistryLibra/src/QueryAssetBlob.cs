@@ -3,8 +3,7 @@ using ValreVo.Mimosa.Adapter;
 using System.Xml.XPath;
 using System.Data.SqlClient;
 using ValreVo.Mimosa.MapperService;
-using ValreVo.Mimosa.DBMimosaRegistry;
-using ValreVo.Mimosa.RegXML5028_02;
+using Mimosa.RegXML5028_02;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary
 {
@@ -27,7 +26,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             ack.header = req.header;
             ack.param = req.param;
 
-            ack.status = new ValreVo.Mimosa.RegXML5028_02.status();
+            ack.status = new global::Mimosa.RegXML5028_02.status();
             ack.status.success = false;
             // The message code is built from the site named in the request parameters, so the
             // reply points back at the asked-for site.
@@ -36,7 +35,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             ack.status.message_text = MimosaAdapter.ErrorStrings[(int)MimosaAdapter.ErrorCodes.NotSupported];
             // No row count is sent because the reply carries no rows.
             ack.status.row_countSpecified = false;
-            ack.status.lcinfo = new ValreVo.Mimosa.RegXML5028_02.headerLcinfo();
+            ack.status.lcinfo = new global::Mimosa.RegXML5028_02.headerLcinfo();
 
             query.Item = ack;
 

@@ -4,8 +4,7 @@ using ValreVo.Mimosa.Adapter;
 using System.Xml.XPath;
 using System.Data.SqlClient;
 using ValreVo.Mimosa.MapperService;
-using ValreVo.Mimosa.DBMimosaRegistry;
-using ValreVo.Mimosa.RegXML5032_02;
+using Mimosa.RegXML5032_02;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary
 {
@@ -28,9 +27,9 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             qack.param = qreq.param;
 
             // Defaults describe an empty result; the branch below overrides them when it has rows.
-            qack.status = new ValreVo.Mimosa.RegXML5032_02.status();
+            qack.status = new global::Mimosa.RegXML5032_02.status();
             qack.status.row_countSpecified = false;
-            qack.status.lcinfo = new ValreVo.Mimosa.RegXML5032_02.headerLcinfo();
+            qack.status.lcinfo = new global::Mimosa.RegXML5032_02.headerLcinfo();
             qack.status.lcinfo.attr_name = null;
             qack.status.lcinfo.value = null;
 
@@ -41,11 +40,11 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 qack.status.row_count = 2;
                 // The array length follows row_count, so adding a third sample row means raising
                 // row_count first or the index below goes out of range.
-                qack.row = new ValreVo.Mimosa.RegXML5032_02.row[qack.status.row_count];
+                qack.row = new global::Mimosa.RegXML5032_02.row[qack.status.row_count];
 
                 // The same variable is reused for the second row after a new instance is created;
                 // assigning without the new instance would overwrite the first array entry.
-                ValreVo.Mimosa.RegXML5032_02.row row = new ValreVo.Mimosa.RegXML5032_02.row();
+                global::Mimosa.RegXML5032_02.row row = new global::Mimosa.RegXML5032_02.row();
 
                 row.as_readiness_type = new as_readiness_typeTYPE();
                 row.as_readiness_type.asr_db_id = 1;
@@ -176,7 +175,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
 
                 qack.row[0] = row;
 
-                row = new ValreVo.Mimosa.RegXML5032_02.row();
+                row = new global::Mimosa.RegXML5032_02.row();
 
                 row.as_readiness_type = new as_readiness_typeTYPE();
                 row.as_readiness_type.asr_db_id = 1;

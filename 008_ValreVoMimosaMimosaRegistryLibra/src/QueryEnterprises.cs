@@ -1,10 +1,9 @@
 using System;
-using ValreVo.Mimosa.DBMimosaRegistry;
 using System.Xml.Serialization;
 using ValreVo.Mimosa.Adapter;
 using System.Data.SqlClient;
 using ValreVo.Mimosa.MapperService;
-using ValreVo.Mimosa.RegXML5000_02;
+using Mimosa.RegXML5000_02;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary
 {
@@ -48,7 +47,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             query_enterprise_ack ack = new query_enterprise_ack();
             ack.param = data.param;
             ack.header = data.header;
-            ack.status = new ValreVo.Mimosa.RegXML5000_02.status();
+            ack.status = new global::Mimosa.RegXML5000_02.status();
             // The count is reported as one even when count_only suppresses the rows below.
             ack.status.row_countSpecified = true;
             ack.status.row_count = 1;
@@ -60,8 +59,8 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             // With count_only set, no row array is built and only the status is returned.
             if (!ack.param.count_only)
             {
-                ack.row = new ValreVo.Mimosa.RegXML5000_02.row[1];
-                ValreVo.Mimosa.RegXML5000_02.row row = new ValreVo.Mimosa.RegXML5000_02.row();
+                ack.row = new global::Mimosa.RegXML5000_02.row[1];
+                global::Mimosa.RegXML5000_02.row row = new global::Mimosa.RegXML5000_02.row();
 
                 row.enterprise_type = new enterprise_typeTYPE();
                 row.enterprise_type.ent_db_id = 0;

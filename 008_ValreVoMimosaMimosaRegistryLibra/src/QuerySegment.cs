@@ -1,11 +1,11 @@
 using System;
 using System.Text;
-using ValreVo.Mimosa.DBMimosaRegistry;
 using System.Data;
 using System.Xml.Serialization;
 using ValreVo.Mimosa.Adapter;
 using System.Data.SqlClient;
-using ValreVo.Mimosa.RegXML5004_02;
+using Mimosa;
+using Mimosa.RegXML5004_02;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary
 {
@@ -29,7 +29,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             qack.header = qreq.header;
             qack.param = qreq.param;
 
-            qack.status = new ValreVo.Mimosa.RegXML5004_02.status();
+            qack.status = new global::Mimosa.RegXML5004_02.status();
             // The message code is the literal "1" here, not one built by the adapter as in the
             // other handlers.
             qack.status.message_code = "1"; //Success
@@ -41,7 +41,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             qack.status.lcinfo.attr_name = null;
             qack.status.lcinfo.value = null;
 
-            ValreVo.Mimosa.RegXML5004_02.row row = new ValreVo.Mimosa.RegXML5004_02.row();
+            global::Mimosa.RegXML5004_02.row row = new global::Mimosa.RegXML5004_02.row();
             row.segment_type = new segment_typeTYPE();
             row.segment_type.default_mnemonic = "Default Mnemonic";
             row.segment_type.gmt_last_updatedSpecified = true;
@@ -79,7 +79,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
             row.segment.lcinfo.attr_name = null;
             row.segment.lcinfo.value = null;
 
-            qack.row = new ValreVo.Mimosa.RegXML5004_02.row[1];
+            qack.row = new global::Mimosa.RegXML5004_02.row[1];
             qack.row[0] = row;
 
             query.Item = qack;

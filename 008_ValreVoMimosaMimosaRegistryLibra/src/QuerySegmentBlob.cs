@@ -3,8 +3,7 @@ using ValreVo.Mimosa.Adapter;
 using System.Xml.XPath;
 using System.Data.SqlClient;
 using ValreVo.Mimosa.MapperService;
-using ValreVo.Mimosa.DBMimosaRegistry;
-using ValreVo.Mimosa.RegXML5027_02;
+using Mimosa.RegXML5027_02;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary
 {
@@ -26,7 +25,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 ack.header = req.header;
                 ack.param = req.param;
 
-                ack.status = new ValreVo.Mimosa.RegXML5027_02.status();
+                ack.status = new global::Mimosa.RegXML5027_02.status();
                 ack.status.success = false;
                 // The message code is built from the segment site in the request so the reply
                 // names the asked-for site.
@@ -35,7 +34,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 ack.status.message_text = MimosaAdapter.ErrorStrings[(int)MimosaAdapter.ErrorCodes.NotSupported];
                 // No row count is sent because the reply carries no rows.
                 ack.status.row_countSpecified = false;
-                ack.status.lcinfo = new ValreVo.Mimosa.RegXML5027_02.headerLcinfo();
+                ack.status.lcinfo = new global::Mimosa.RegXML5027_02.headerLcinfo();
 
                 query.Item = ack;
 

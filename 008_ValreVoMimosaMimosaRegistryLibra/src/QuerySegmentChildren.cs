@@ -1,6 +1,7 @@
 using System;
 using ValreVo.Mimosa.Adapter;
-using ValreVo.Mimosa.RegXML5009_02;
+using Mimosa;
+using Mimosa.RegXML5009_02;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary
 {

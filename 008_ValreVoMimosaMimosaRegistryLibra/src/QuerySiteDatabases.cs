@@ -1,5 +1,5 @@
 using ValreVo.Mimosa;
-using ValreVo.Mimosa.RegXML5002_02;
+using Mimosa.RegXML5002_02;
 
 using ValreVo.Mimosa.Adapter;
 

@@ -1,7 +1,8 @@
 using System;
 
 using ValreVo.Mimosa;
-using ValreVo.Mimosa.RegXML5001_05;
+using Mimosa;
+using Mimosa.RegXML5001_05;
 using ValreVo.Mimosa.Adapter;
 
 namespace ValreVo.Mimosa.MimosaRegistryLibrary

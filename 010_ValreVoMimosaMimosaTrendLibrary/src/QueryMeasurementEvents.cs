@@ -5,7 +5,7 @@ namespace ValreVo.Mimosa.MimosaTrendLibrary
     using ValreVo.Mimosa.Adapter;
     using ValreVo.Mimosa.Serializer;
 
-    using ValreVo.Mimosa.TrendXML1006_03;    
+    using global::Mimosa.TrendXML1006_04;    
 
     /// <summary>
     /// Answers measurement event queries; querying is not supported.

@@ -5,7 +5,7 @@ namespace ValreVo.Mimosa.MimosaTrendLibrary
     using ValreVo.Mimosa.Adapter;
     using ValreVo.Mimosa.Serializer;
 
-    using ValreVo.Mimosa.TrendXML1001_02;    
+    using global::Mimosa.TrendXML1001_02;    
 
     /// <summary>
     /// Answers measurement location queries; querying is not supported.

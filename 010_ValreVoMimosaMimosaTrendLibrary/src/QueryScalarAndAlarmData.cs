@@ -5,7 +5,7 @@ namespace ValreVo.Mimosa.MimosaTrendLibrary
     using ValreVo.Mimosa.Adapter;
     using ValreVo.Mimosa.Serializer;
 
-    using ValreVo.Mimosa.TrendXML1007_03;    
+    using global::Mimosa.TrendXML1007_03;    
 
     /// <summary>
     /// Answers scalar data and alarm queries; querying is not supported.

@@ -5,7 +5,7 @@ namespace ValreVo.Mimosa.MimosaTrendLibrary
     using ValreVo.Mimosa.Adapter;
     using ValreVo.Mimosa.Serializer;
 
-    using ValreVo.Mimosa.TrendXML1002_02;    
+    using global::Mimosa.TrendXML1002_02;    
 
     /// <summary>
     /// Answers segment event queries; querying is not supported.

@@ -5,7 +5,7 @@ namespace ValreVo.Mimosa.MimosaTrendLibrary
     using ValreVo.Mimosa.Adapter;
     using ValreVo.Mimosa.Serializer;
 
-    using ValreVo.Mimosa.TrendXML1004_02;    
+    using global::Mimosa.TrendXML1004_02;    
 
     /// <summary>
     /// Answers queries for segment events related to a measurement event; querying is not supported.

@@ -133,7 +133,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
 		if(result.WorkRequest != null)
 		{
-		  code = serializer.Marshal(out container, typeof(work_requestTYPE), (Object)result.WorkRequest);
+		  code = serializer.Marshal(out container, typeof(work_requestTYPE), result.WorkRequest);
 		  if(code != MimosaAdapter.ErrorCodes.NoError)
 		  {
 			return code;
@@ -144,7 +144,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
 		if(result.WorkOrder != null)
 		{
-		  code = serializer.Marshal(out container, typeof(work_orderTYPE), (Object)result.WorkOrder);
+		  code = serializer.Marshal(out container, typeof(work_orderTYPE), result.WorkOrder);
 		  if(code != MimosaAdapter.ErrorCodes.NoError)
 		  {
 			return code;
@@ -155,7 +155,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
 		if(result.WorkOrderStep != null)
 		{
-		  code = serializer.Marshal(out container, typeof(work_order_stepTYPE), (Object)result.WorkOrderStep);
+		  code = serializer.Marshal(out container, typeof(work_order_stepTYPE), result.WorkOrderStep);
 		  if(code != MimosaAdapter.ErrorCodes.NoError)
 		  {
 			return code;

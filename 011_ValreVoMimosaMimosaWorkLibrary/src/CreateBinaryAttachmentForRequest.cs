@@ -1,4 +1,4 @@
-using ValreVo.Mimosa.WorkXML8031_01;
+using Mimosa.WorkXML8031_01;
 
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {

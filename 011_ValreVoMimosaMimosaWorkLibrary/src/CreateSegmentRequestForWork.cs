@@ -224,7 +224,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 				for(int i = 0;i < this.workManagementTypes.Count;i++)
 				{
 					WorkManagementType type = (WorkManagementType)this.workManagementTypes[i];
-					returnValue = serializer.Marshal(out tempObject, typeof(work_manage_typeTYPE), (object)type);
+					returnValue = serializer.Marshal(out tempObject, typeof(work_manage_typeTYPE), type);
 					if(returnValue != MimosaAdapter.ErrorCodes.successful)
 						return returnValue; 
 					ack.work_manage_type[i] = (work_manage_typeTYPE)tempObject;
@@ -302,11 +302,11 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 				for(int i = 0;i < this.agents.Count;i++)
 				{
 					Agent agent = (Agent)this.agents[i];
-					returnValue = serializer.Marshal(out tempObject, typeof(agentTYPE), (object)agent);
+					returnValue = serializer.Marshal(out tempObject, typeof(agentTYPE), agent);
 					if(returnValue != MimosaAdapter.ErrorCodes.successful)
 						return returnValue; 
 					ack.agent[i] = (agentTYPE)tempObject;
-					returnValue = serializer.Marshal(out tempObject, typeof(agent_typeTYPE), (object)agent.AgentType);
+					returnValue = serializer.Marshal(out tempObject, typeof(agent_typeTYPE), agent.AgentType);
 					if(returnValue != MimosaAdapter.ErrorCodes.successful)
 						return returnValue; 
 					ack.agent_type[i] = (agent_typeTYPE)tempObject;
@@ -366,15 +366,15 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 				for(int i = 0;i < this.engineeringUnits.Count;i++)
 				{
 					EngineeringUnit eu = (EngineeringUnit)this.engineeringUnits[i];
-					returnValue = serializer.Marshal(out tempObject, typeof(eng_unit_typeTYPE), (object)eu);
+					returnValue = serializer.Marshal(out tempObject, typeof(eng_unit_typeTYPE), eu);
 					if(returnValue != MimosaAdapter.ErrorCodes.successful)
 						return returnValue; 
 					ack.eng_unit_type[i] = (eng_unit_typeTYPE)tempObject;
-					returnValue = serializer.Marshal(out tempObject, typeof(eng_unit_enumTYPE), (object)eu.EnumerationItemInfo);
+					returnValue = serializer.Marshal(out tempObject, typeof(eng_unit_enumTYPE), eu.EnumerationItemInfo);
 					if(returnValue != MimosaAdapter.ErrorCodes.successful)
 						return returnValue; 
 					ack.eng_unit_enum[i] = (eng_unit_enumTYPE)tempObject;
-					returnValue = serializer.Marshal(out tempObject, typeof(ref_unit_typeTYPE), (object)eu.MimosaMeasurementUnit);
+					returnValue = serializer.Marshal(out tempObject, typeof(ref_unit_typeTYPE), eu.MimosaMeasurementUnit);
 					if(returnValue != MimosaAdapter.ErrorCodes.successful)
 						return returnValue; 
 					ack.ref_unit_type[i] = (ref_unit_typeTYPE)tempObject;
@@ -434,7 +434,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 				for(int i = 0;i < this.priorityTypes.Count;i++)
 				{
 					PriorityType type = (PriorityType)this.priorityTypes[i];
-					returnValue = serializer.Marshal(out tempObject, typeof(priority_typeTYPE), (object)type);
+					returnValue = serializer.Marshal(out tempObject, typeof(priority_typeTYPE), type);
 					if(returnValue != MimosaAdapter.ErrorCodes.successful)
 						return returnValue; 
 					ack.priority_type[i] = (priority_typeTYPE)tempObject;

@@ -1,3 +1,5 @@
+using WorkXML8027_03 = Mimosa.WorkXML8027_03;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QueryAgents

@@ -1,3 +1,5 @@
+using WorkXML8011_02 = Mimosa.WorkXML8011_02;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QueryAssetForWork
@@ -24,7 +26,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
             // Build the status element.  For this stub we will return a false value and a 
             // not implemented message
-            ack.status = new ValreVo.Mimosa.WorkXML8011_02.status();
+            ack.status = new WorkXML8011_02.status();
             ack.status.success = false;
             // The message code uses the asset site from asset_org_site, so a null param fails
             // here.

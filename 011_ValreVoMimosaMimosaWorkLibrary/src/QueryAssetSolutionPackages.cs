@@ -1,3 +1,5 @@
+using WorkXML8003_03 = Mimosa.WorkXML8003_03;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QueryAssetSolutionPackages

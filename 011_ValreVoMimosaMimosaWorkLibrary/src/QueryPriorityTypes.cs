@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using WorkXML8028_03 = Mimosa.WorkXML8028_03;
 
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {

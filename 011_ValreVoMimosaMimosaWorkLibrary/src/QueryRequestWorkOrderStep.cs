@@ -1,3 +1,5 @@
+using WorkXML8023_03 = Mimosa.WorkXML8023_03;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QueryRequestWorkOrderStep

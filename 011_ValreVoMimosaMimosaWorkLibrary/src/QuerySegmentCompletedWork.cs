@@ -1,3 +1,5 @@
+using WorkXML8024_03 = Mimosa.WorkXML8024_03;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QuerySegmentCompletedWork

@@ -1,3 +1,5 @@
+using WorkXML8010_02 = Mimosa.WorkXML8010_02;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QuerySegmentForWork

@@ -1,3 +1,5 @@
+using WorkXML8002_03 = Mimosa.WorkXML8002_03;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QuerySegmentSolutionPackages

@@ -1,3 +1,5 @@
+using WorkXML8029_04 = Mimosa.WorkXML8029_04;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
     public class QueryWorkManagementTypes

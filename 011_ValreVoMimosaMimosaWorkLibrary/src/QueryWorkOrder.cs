@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using WorkXML8019_03 = Mimosa.WorkXML8019_03;
 
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
@@ -175,7 +176,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
                     // The row count is the adapter's count even for count-only requests, and it is
                     // also reported when SaveWorkOrders fails partway.
                     ack.status.row_countSpecified = true;
-                    ack.status.row_count = (ulong)workResult.Count;
+                    ack.status.row_count = (uint)workResult.Count;
                 }
 
                 // The text is found by the enum's integer value, so every ErrorCodes value must

@@ -1,4 +1,5 @@
 using System;
+using WorkXML8020_03 = Mimosa.WorkXML8020_03;
 
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {

@@ -1,3 +1,5 @@
+using WorkXML8021_03 = Mimosa.WorkXML8021_03;
+
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
 	/// <summary>

@@ -1,4 +1,5 @@
 using System;
+using WorkXML8022_03 = Mimosa.WorkXML8022_03;
 
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {

@@ -5,7 +5,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 	using ValreVo.Mimosa.Adapter;
 	using ValreVo.Mimosa.MapperService;
 	using ValreVo.Mimosa.Serializer;
-	using ValreVo.Mimosa.WorkXML8016_03;
+	using global::Mimosa.WorkXML8016_03;
 	using ValreVo.Mimosa.Adapter.WorkInterface;
 
 	/// <summary>This class implements the QueryWorkRequest for the Mimosa work domain.</summary>

@@ -3,9 +3,10 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 	using System;
 
 	using ValreVo.Mimosa.Adapter;
+	using WorkInterface = ValreVo.Mimosa.Adapter.WorkInterface;
 	using ValreVo.Mimosa.MapperService;
 	using ValreVo.Mimosa.Serializer;
-	using ValreVo.Mimosa.WorkXML8017_02;
+	using global::Mimosa.WorkXML8017_02;
 
 	/// <summary>This class implements the QueryWorkRequestStatus for the Mimosa work domain.</summary>
 	public class QueryWorkRequestStatus

@@ -1,7 +1,7 @@
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
 	using ValreVo.Mimosa.Serializer;
-	using ValreVo.Mimosa.WorkXML8039_02;
+	using global::Mimosa.WorkXML8039_02;
 	using ValreVo.Mimosa.Adapter;
 
 	/// <summary>This class implements the QueryWorkStatusAuditTypes for the Mimosa work domain.</summary>

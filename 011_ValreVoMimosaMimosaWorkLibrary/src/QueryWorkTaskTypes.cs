@@ -1,7 +1,7 @@
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
 	using ValreVo.Mimosa.Serializer;
-	using ValreVo.Mimosa.WorkXML8030_04;
+	using global::Mimosa.WorkXML8030_04;
 	using ValreVo.Mimosa.Adapter;
 
 	/// <summary>This class implements the QueryWorkTaskTypes for the Mimosa work domain.</summary>

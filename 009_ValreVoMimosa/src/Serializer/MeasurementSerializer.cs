@@ -62,7 +62,7 @@ namespace ValreVo.Mimosa.Serializer
 				{
 					// Per the assignments below, primaryKey1 holds the site and primaryKey2 the
 					// enterprise. Swapping them would silently attach records to the wrong site.
-					calcType.DatabaseId = (uint)foundResult.objectKey;
+					calcType.DatabaseId = foundResult.objectKey;
 					calcType.EnterpriseId = foundResult.primaryKey2;
 					calcType.SiteId = foundResult.primaryKey1;
 				}
@@ -287,7 +287,7 @@ namespace ValreVo.Mimosa.Serializer
 				{
 					// Same key order as the calculation type: primaryKey1 is the site, primaryKey2
 					// the enterprise.
-					locType.DatabaseId = (uint)foundResult.objectKey;
+					locType.DatabaseId = foundResult.objectKey;
 					locType.EnterpriseId = foundResult.primaryKey2;
 					locType.SiteId = foundResult.primaryKey1;
 				}
@@ -497,7 +497,7 @@ namespace ValreVo.Mimosa.Serializer
 					return MimosaAdapter.ErrorCodes.IdMapFindError;
 				}
 				// primaryKey1 is the site and primaryKey2 the enterprise, as in the other lookups.
-				numericData.MeasurementLocationId = (uint)foundResult.objectKey;
+				numericData.MeasurementLocationId = foundResult.objectKey;
 				numericData.EnterpriseId = foundResult.primaryKey2;
 				numericData.SiteId = foundResult.primaryKey1;
 
@@ -540,7 +540,7 @@ namespace ValreVo.Mimosa.Serializer
 				}
 				numericData.EngineeringUnit.EnumerationItemInfo.EnterpriseId = foundResult.primaryKey2;
 				numericData.EngineeringUnit.EnumerationItemInfo.SiteId = foundResult.primaryKey1;
-				numericData.EngineeringUnit.EnumerationItemInfo.DatabaseId =(uint)foundResult.objectKey;
+				numericData.EngineeringUnit.EnumerationItemInfo.DatabaseId = foundResult.objectKey;
 
 				// search for the EU ID
 				foundResult = mapper.GetApplicationEngineeringUnitId(enterpriseId, siteId, euTypeCode);
@@ -550,7 +550,7 @@ namespace ValreVo.Mimosa.Serializer
 					return MimosaAdapter.ErrorCodes.IdMapFindError;
 				}
 
-				numericData.EngineeringUnit.EnumerationItemInfo.TypeCode = (uint)foundResult.objectKey;
+				numericData.EngineeringUnit.EnumerationItemInfo.TypeCode = foundResult.objectKey;
 				// The schema unit type code is not kept; only the application's enumeration item
 				// identifies the unit after import.
 				numericData.EngineeringUnit.MimosaMeasurementUnit.TypeCode = 0;
@@ -753,7 +753,7 @@ namespace ValreVo.Mimosa.Serializer
 				{
 					return MimosaAdapter.ErrorCodes.IdMapFindError;
 				}
-				measurementEvent.MeasurementData.MeasurementLocationId = (uint)foundResult.objectKey;
+				measurementEvent.MeasurementData.MeasurementLocationId = foundResult.objectKey;
 				measurementEvent.MeasurementData.EnterpriseId = foundResult.primaryKey2;
 				measurementEvent.MeasurementData.SiteId = foundResult.primaryKey1;
 
@@ -844,7 +844,7 @@ namespace ValreVo.Mimosa.Serializer
 					}
 					measurementEvent.SegmentEnterpriseId = foundResult.primaryKey2;
 					measurementEvent.SegmentSiteId = foundResult.primaryKey1;
-					measurementEvent.SegmentId = (uint)foundResult.objectKey;
+					measurementEvent.SegmentId = foundResult.objectKey;
 				}
 
 				// asset_id, asset_org_site are the source asset id and site id
@@ -873,7 +873,7 @@ namespace ValreVo.Mimosa.Serializer
 					}
 					measurementEvent.AssetEnterpriseId = foundResult.primaryKey2;
 					measurementEvent.AssetSiteId = foundResult.primaryKey1;
-					measurementEvent.AssetId = (uint)foundResult.objectKey;
+					measurementEvent.AssetId = foundResult.objectKey;
 				}
 
 				// ds_asset_id, ds_asset_site are the data source asset id and site id
@@ -902,7 +902,7 @@ namespace ValreVo.Mimosa.Serializer
 					}
 					measurementEvent.DataSourceAssetEnterpriseId = foundResult.primaryKey2;
 					measurementEvent.DataSourceAssetSiteId = foundResult.primaryKey1;
-					measurementEvent.DataSourceAssetId = (uint)foundResult.objectKey;
+					measurementEvent.DataSourceAssetId = foundResult.objectKey;
 				}
 
 				// tr_asset_id, tr_asset_site are the transducer asset id and site id
@@ -932,7 +932,7 @@ namespace ValreVo.Mimosa.Serializer
 
 					measurementEvent.TransducerAssetEnterpriseId = foundResult.primaryKey2;
 					measurementEvent.TransducerAssetSiteId = foundResult.primaryKey1;
-					measurementEvent.TransducerAssetId = (uint)foundResult.objectKey;
+					measurementEvent.TransducerAssetId = foundResult.objectKey;
 				}
 
 				// dqual_type_code is the data quality code

@@ -2,10 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Reflection;
 
-using ValreVo.Mimosa.Serializer.ewb_4._2_00;
 using ValreVo.Mimosa.Adapter;
 using ValreVo.Mimosa.Adapter.WorkInterface;
-using ValreVo.Mimosa.Common;
 using ValreVo.Mimosa.MapperService;
 
 namespace ValreVo.Mimosa.Serializer
@@ -15,7 +13,7 @@ namespace ValreVo.Mimosa.Serializer
     /// writing its public fields by name through reflection so that one routine serves any
     /// generated type that has these field names.
     /// </summary>
-    public class WorkSerializer
+    public partial class WorkSerializer
     {
         #region unparse
         // create a system object and fill it with values from the mimosa object

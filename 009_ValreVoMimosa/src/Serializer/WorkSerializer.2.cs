@@ -5,6 +5,7 @@ namespace ValreVo.Mimosa.Serializer
 
     using ValreVo.Mimosa.Adapter;
     using WorkRequest = ValreVo.Mimosa.Adapter.WorkInterface.WorkRequestAudit;
+    using WorkInterface = ValreVo.Mimosa.Adapter.WorkInterface;
     using Mimosa.MapperService;
 
     public partial class WorkSerializer

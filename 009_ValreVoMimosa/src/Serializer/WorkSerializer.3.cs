@@ -3,10 +3,11 @@ using System.Reflection;
 using ValreVo.Mimosa.Adapter;
 using ValreVo.Mimosa.MapperService;
 using Agent = ValreVo.Mimosa.Adapter.Agent;
+using WorkInterface = ValreVo.Mimosa.Adapter.WorkInterface;
 
 namespace ValreVo.Mimosa.Serializer
 {
-    public class WorkSerializer
+    public partial class WorkSerializer
     {
         /// <summary>
         /// Builds a standard-format object of objectType from a work-order audit, mapping every id

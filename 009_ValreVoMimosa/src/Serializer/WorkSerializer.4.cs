@@ -1,9 +1,7 @@
 using System;
 using System.Reflection;
 using ValreVo.Mimosa.Adapter;
-using ValreVo.Mimosa.Adapter.Logger;
 using ValreVo.Mimosa.MapperService;
-using ValreVo.Mimosa.xml_msg;
 using ErrorCodes = ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes;
 
 namespace ValreVo.Mimosa.Serializer
@@ -14,7 +12,7 @@ namespace ValreVo.Mimosa.Serializer
     /// renaming a field in the generated type only shows up as a failure at run time. Each method
     /// returns a result code instead of throwing.
     /// </summary>
-    public class WorkSerializer
+    public partial class WorkSerializer
     {
         #region Public Methods
         /// <summary>

@@ -7,7 +7,7 @@ using ValreVo.Mimosa.MapperService;
 
 namespace ValreVo.Mimosa.Serializer
 {
-    public class WorkSerializer
+    public partial class WorkSerializer
     {
         /// <summary>
         /// Copies an interchange record, read by field name through reflection, into order. The

@@ -1,6 +1,4 @@
 using System;
-using ValreVo.Mimosa.Downloader;
-using ValreVo.Mimosa.Uploader;
 using ValreVo.Mimosa.Adapter;
 using ValreVo.Mimosa.Serializer;
 using System.Reflection;
@@ -14,7 +12,7 @@ namespace ValreVo.Mimosa.Serializer
         /// written by name through reflection, so renaming a field on either side breaks the
         /// conversion silently until run time.
         /// </summary>
-        public class WorkSerializer
+        public partial class WorkSerializer
         {
             /// <summary>
             /// Fills a WorkOrderStep from an exchange-format object. Returns InvalidValue for null
@@ -78,7 +76,7 @@ namespace ValreVo.Mimosa.Serializer
                     if (result.resultCode != MimosaSerializer.MapperSuccess)
                         return MimosaAdapter.ErrorCodes.ElementNotSpecified;
 
-                    order.WorkOrderStepId = (uint)result.objectKey;
+                    order.WorkOrderStepId = result.objectKey;
 
                     // Optional value fields follow the XML serializer convention: the value field
                     // means something only when its companion Specified flag is true. Otherwise
@@ -212,7 +210,7 @@ namespace ValreVo.Mimosa.Serializer
 
                         // Same key layout as above: primaryKey2 is the enterprise and primaryKey1
                         // is the site.
-                        order.AgentToProcess.AgentId = (uint)result.objectKey;
+                        order.AgentToProcess.AgentId = result.objectKey;
                         order.AgentToProcess.EnterpriseId = result.primaryKey2;
                         order.AgentToProcess.SiteId = result.primaryKey1;
                     }
@@ -234,7 +232,7 @@ namespace ValreVo.Mimosa.Serializer
                         if (result.resultCode != MimosaSerializer.MapperSuccess)
                             return MimosaAdapter.ErrorCodes.ElementNotSpecified;
 
-                        order.PriorityType.TypeCode = (uint)result.objectKey;
+                        order.PriorityType.TypeCode = result.objectKey;
                     }
                     fieldInfo = type.GetField("user_tag_ident");
                     // Tag, abbreviation and name are copied as they are, null included.

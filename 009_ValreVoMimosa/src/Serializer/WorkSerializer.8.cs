@@ -12,7 +12,7 @@ namespace ValreVo.Mimosa.Serializer
     /// Builds asset-management work request records by reflection, so one marshaller serves any
     /// generated type that exposes these public field names.
     /// </summary>
-    public class WorkSerializer
+    public partial class WorkSerializer
     {
         //*****************************************************************************
         //*****************************************************************************

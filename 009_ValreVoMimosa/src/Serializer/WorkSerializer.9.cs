@@ -5,10 +5,9 @@ namespace ValreVo.Mimosa.Serializer
 
 	using ValreVo.Mimosa.Adapter;
 	using ValreVo.Mimosa.Adapter.WorkInterface;
-	using ValreVo.Mimosa.DatabaseAccessLayer;
 	using ValreVo.Mimosa.MapperService;
 
-	public class WorkSerializer
+	public partial class WorkSerializer
 	{
 		/// <summary>
 		/// Fills rfw from a wire object read by field name through reflection, mapping each

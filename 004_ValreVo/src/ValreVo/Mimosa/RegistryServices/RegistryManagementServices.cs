@@ -4,15 +4,15 @@ using System.Web;
 using System.Web.Services;
 using System.Configuration;
 using ValreVo.Mimosa;
-using ValreVo.Mimosa.RegXML5000_02;
-using ValreVo.Mimosa.RegXML5001_05;
-using ValreVo.Mimosa.RegXML5002_02;
-using ValreVo.Mimosa.RegXML5004_02;
-using ValreVo.Mimosa.RegXML5005_02;
-using ValreVo.Mimosa.RegXML5009_02;
-using ValreVo.Mimosa.RegXML5027_02;
-using ValreVo.Mimosa.RegXML5028_02;
-using ValreVo.Mimosa.RegXML5032_02;
+using Mimosa.RegXML5000_02;
+using Mimosa.RegXML5001_05;
+using Mimosa.RegXML5002_02;
+using Mimosa.RegXML5004_02;
+using Mimosa.RegXML5005_02;
+using Mimosa.RegXML5009_02;
+using Mimosa.RegXML5027_02;
+using Mimosa.RegXML5028_02;
+using Mimosa.RegXML5032_02;
 using ValreVo.Mimosa.MimosaRegistryLibrary;
 
 namespace ValreVo.Mimosa.RegistryServices

@@ -5,13 +5,13 @@ using System.Web.Services;
 using System.Configuration;
 using ValreVo.Mimosa;
 using ValreVo.Mimosa.TrendXML1008_02;
-using ValreVo.Mimosa.TrendXML1007_03;
-using ValreVo.Mimosa.TrendXML1006_03;
-using ValreVo.Mimosa.TrendXML1005_02;
-using ValreVo.Mimosa.TrendXML1004_02;
-using ValreVo.Mimosa.TrendXML1003_02;
-using ValreVo.Mimosa.TrendXML1002_02;
-using ValreVo.Mimosa.TrendXML1001_02;
+using Mimosa.TrendXML1007_03;
+using Mimosa.TrendXML1006_04;
+using Mimosa.TrendXML1005_02;
+using Mimosa.TrendXML1004_02;
+using Mimosa.TrendXML1003_02;
+using Mimosa.TrendXML1002_02;
+using Mimosa.TrendXML1001_02;
 using ValreVo.Mimosa.MimosaTrendLibrary;
 
 namespace ValreVo.Mimosa.TrendServices

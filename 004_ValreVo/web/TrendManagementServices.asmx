@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="ValreVo.Mimosa.TrendServices.TrendManagementServices" %>
