@@ -54,11 +54,12 @@ namespace ValreVo.Mimosa.Tests
         [Fact]
         public void AddWorkObjectGivesTheNextIdEachCallAndIsFound()
         {
-            MimosaResult first = mapper.AddWorkObject("Site 1", "Enterprise 1", "Added A");
-            MimosaResult second = mapper.AddWorkObject("Site 1", "Enterprise 1", "Added B");
+            string key = System.Guid.NewGuid().ToString();
+            MimosaResult first = mapper.AddWorkObject("Site 1", "Enterprise 1", key + "A");
+            MimosaResult second = mapper.AddWorkObject("Site 1", "Enterprise 1", key + "B");
             Assert.Equal(new uint[] { 0, 0, 1, 1 }, new[] { first.resultCode, second.resultCode, second.enterpriseId, second.siteId });
             Assert.Equal(first.objectId + 1, second.objectId);
-            Assert.Equal(second.objectId, mapper.GetMimosaWorkId("Site 1", "Enterprise 1", "Added B").objectId);
+            Assert.Equal(second.objectId, mapper.GetMimosaWorkId("Site 1", "Enterprise 1", key + "B").objectId);
         }
 
         [Fact]

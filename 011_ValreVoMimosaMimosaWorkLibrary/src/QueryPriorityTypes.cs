@@ -23,7 +23,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
             // The value of the HexSiteId below must be replaced with the actual Site ID 
             // of the ValreVo site hosting the web services.  A number of object instances 
             // created by this service reference it.
-            string hexSiteId = String.Format("{0,8:x}{0,8:x}", 0, 0);
+            string hexSiteId = String.Format("{0:x8}{1:x8}", 0, 0);
 
             // The cast throws InvalidCastException if Item is not a query_priority_type_req.
             WorkXML8028_03.query_priority_type_req req = (WorkXML8028_03.query_priority_type_req)queryPriorityTypes.Item;

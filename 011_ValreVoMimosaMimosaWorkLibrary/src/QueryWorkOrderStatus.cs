@@ -1,5 +1,4 @@
 using System;
-using WorkXML8020_03 = Mimosa.WorkXML8020_03;
 
 namespace ValreVo.Mimosa.MimosaWorkLibrary
 {

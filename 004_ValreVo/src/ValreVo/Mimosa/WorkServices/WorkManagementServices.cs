@@ -21,7 +21,7 @@ using Mimosa.WorkXML8019_03;
 using Mimosa.WorkXML8011_02;
 using Mimosa.WorkXML8017_02;
 using Mimosa.WorkXML8016_03;
-using Mimosa.WorkXML8020_03;
+using ValreVo.Mimosa.WorkXML8020_03;
 using Mimosa.WorkXML8021_03;
 using Mimosa.WorkXML8023_03;
 using Mimosa.WorkXML8022_03;
