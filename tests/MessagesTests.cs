@@ -12,6 +12,12 @@ namespace ValreVo.Mimosa.Tests
     // One message of each service family (006) written and read back by XmlSerializer, as the services do.
     public class MessagesTests
     {
+        // A reply as the SOAP answer carries it: written and read back by XmlSerializer.
+        internal static T Wire<T>(T message)
+        {
+            return RoundTrip(message, "");
+        }
+
         private static T RoundTrip<T>(T message, string expected)
         {
             var serializer = new XmlSerializer(typeof(T));

@@ -1,9 +1,8 @@
-using System.IO;
 using System.Linq;
 using System.Text;
-using System.Xml.Serialization;
 using ValreVo.Mimosa.RegistryServices;
 using Xunit;
+using static ValreVo.Mimosa.Tests.MessagesTests;
 using R0 = Mimosa.RegXML5000_02;
 using R1 = Mimosa.RegXML5001_05;
 using R2 = Mimosa.RegXML5002_02;
@@ -22,14 +21,6 @@ namespace ValreVo.Mimosa.Tests
     {
         private readonly RegistryManagementServices service = new RegistryManagementServices();
         private static readonly byte[] Site = Encoding.ASCII.GetBytes("000003EC00000001");
-
-        private static T Wire<T>(T message)
-        {
-            XmlSerializer s = new XmlSerializer(typeof(T));
-            StringWriter w = new StringWriter();
-            s.Serialize(w, message);
-            return (T)s.Deserialize(new StringReader(w.ToString()));
-        }
 
         [Fact]
         public void QueryEnterprisesGivesOneEnterpriseOrWithCountOnlyNoRows()

@@ -1,9 +1,8 @@
 using System;
-using System.IO;
 using System.Text;
-using System.Xml.Serialization;
 using ValreVo.Mimosa.TrendServices;
 using Xunit;
+using static ValreVo.Mimosa.Tests.MessagesTests;
 using T1 = Mimosa.TrendXML1001_02;
 using T2 = Mimosa.TrendXML1002_02;
 using T3 = Mimosa.TrendXML1003_02;
@@ -22,14 +21,6 @@ namespace ValreVo.Mimosa.Tests
     {
         private readonly TrendManagementServices service = new TrendManagementServices();
         private static readonly byte[] Site = Encoding.ASCII.GetBytes("0000000100000001");
-
-        private static T Wire<T>(T message)
-        {
-            XmlSerializer s = new XmlSerializer(typeof(T));
-            StringWriter w = new StringWriter();
-            s.Serialize(w, message);
-            return (T)s.Deserialize(new StringReader(w.ToString()));
-        }
 
         // The queries answer with the request's header and param and a not successful status.
         private static void AssertNotImplemented(string session, byte[] site, bool success, string code)

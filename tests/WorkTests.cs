@@ -1,9 +1,8 @@
-using System.IO;
 using System.Linq;
 using System.Text;
-using System.Xml.Serialization;
 using ValreVo.Mimosa.WorkServices;
 using Xunit;
+using static ValreVo.Mimosa.Tests.MessagesTests;
 using W2 = Mimosa.WorkXML8002_03;
 using W3 = Mimosa.WorkXML8003_03;
 using W7 = ValreVo.Mimosa.WorkXML8007_09;
@@ -38,14 +37,6 @@ namespace ValreVo.Mimosa.Tests
         private static readonly byte[] Site = Encoding.ASCII.GetBytes("0000000100000001");
         private static readonly byte[] Unknown = Encoding.ASCII.GetBytes("0000000100000009");
         private const string Ok = "0000000100000001-0000";
-
-        private static T Wire<T>(T message)
-        {
-            XmlSerializer s = new XmlSerializer(typeof(T));
-            StringWriter w = new StringWriter();
-            s.Serialize(w, message);
-            return (T)s.Deserialize(new StringReader(w.ToString()));
-        }
 
         private W7.create_as_rfw_and_wr_ack CreateAsset(byte[] site, bool refs = true)
         {
