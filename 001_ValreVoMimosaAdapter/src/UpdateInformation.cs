@@ -154,10 +154,10 @@ namespace ValreVo.Mimosa.Adapter
                 info.SetValue(objectData, true);
 
                 
-                // The id is written as a string, while GetMimosaData reads this field back as a
-                // uint, so the target field type must accept the value given.
+                // The id is written as a uint, the same type GetMimosaData reads this field back
+                // as.
                 info = objectType.GetField("last_upd_db_id");
-                info.SetValue(objectData, LastUpdatedByDbId);        
+                info.SetValue(objectData, uint.Parse(LastUpdatedByDbId));        
                 
                 // This looks the site field up but never writes to it, so the enterprise and site
                 // ids are not copied out.
