@@ -52,7 +52,7 @@ namespace ValreVo.Mimosa.Tests
         }
 
         [Fact]
-        public void AddWorkObjectGivesTheNextIdEachCallAndIsFound()
+        public void AddWorkObjectGivesTheNextIdEachCallAndIsFoundButRefusesAnUnknownSite()
         {
             string key = System.Guid.NewGuid().ToString();
             MimosaResult first = mapper.AddWorkObject("Site 1", "Enterprise 1", key + "A");
@@ -60,6 +60,8 @@ namespace ValreVo.Mimosa.Tests
             Assert.Equal(new uint[] { 0, 0, 1, 1 }, new[] { first.resultCode, second.resultCode, second.enterpriseId, second.siteId });
             Assert.Equal(first.objectId + 1, second.objectId);
             Assert.Equal(second.objectId, mapper.GetMimosaWorkId("Site 1", "Enterprise 1", key + "B").objectId);
+            Assert.Equal(1u, mapper.AddWorkObject("No Such Site", "Enterprise 1", key + "C").resultCode);
+            Assert.Equal(1u, mapper.GetMimosaWorkId("No Such Site", "Enterprise 1", key + "C").resultCode);
         }
 
         [Fact]

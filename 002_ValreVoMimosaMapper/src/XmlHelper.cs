@@ -357,9 +357,9 @@ namespace ValreVo.Mimosa.Mapper
 
 				siteDoc=null;
 
-				// With an empty workId nothing is written, and the result carries only the site
-				// lookup.
-				if (workId != string.Empty)
+				// With an empty workId or a site that is not found nothing is written, and the
+				// result carries only the site lookup.
+				if (workId != string.Empty && result.resultCode == (uint)Enumerators.ResultEnum.idFound)
 				{
 					try
 					{
