@@ -53,6 +53,10 @@ namespace Mimosa.CRIS {
         public System.DateTime gmt_acknowledged;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_acknowledgedSpecified;
+        
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public short ack_loc_hr_delta;
         
