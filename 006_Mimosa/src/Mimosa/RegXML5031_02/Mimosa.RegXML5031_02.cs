@@ -26,6 +26,9 @@ namespace Mimosa.RegXML5031_02 {
         public param param;
         
         public status status;
+        
+        [System.Xml.Serialization.XmlElementAttribute("row")]
+        public row[] row;
     }
 
     /// <summary>
