@@ -117,6 +117,9 @@ namespace Mimosa.RegXML5033_02 {
         public param param;
         
         public status status;
+        
+        [System.Xml.Serialization.XmlElementAttribute("row")]
+        public row[] row;
     }
 
     /// <summary>
