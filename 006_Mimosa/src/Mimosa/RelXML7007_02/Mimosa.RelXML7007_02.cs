@@ -32,8 +32,8 @@ namespace Mimosa.RelXML7007_02 {
     }
     
     /// <summary>
-    /// Segment-for-asset reply: header, param and status only. Unlike the 7006 and 7008 replies,
-    /// this type has no row collection.
+    /// Segment-for-asset reply: header, param, status and result rows, like the 7006 and 7008
+    /// replies.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7007_02", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-0/mim_7007_02")]
@@ -44,6 +44,8 @@ namespace Mimosa.RelXML7007_02 {
         private param paramField;
         
         private status statusField;
+        
+        private row[] rowField;
 
         public header header {
             get {
@@ -69,6 +71,16 @@ namespace Mimosa.RelXML7007_02 {
             }
             set {
                 this.statusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("row")]
+        public row[] row {
+            get {
+                return this.rowField;
+            }
+            set {
+                this.rowField = value;
             }
         }
     }
