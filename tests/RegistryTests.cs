@@ -121,6 +121,7 @@ namespace ValreVo.Mimosa.Tests
                 Assert.True(ack.status.success);
                 Assert.Equal(id == 31, ack.status.row_countSpecified);
                 Assert.Equal(id == 31 ? new uint[] { 5004, 5005 } : null, ack.row?.Select(r => r.asset.asset_id).ToArray());
+                Assert.Equal(id == 31 ? new uint[] { 1, 1 } : null, ack.row?.Select(r => r.asset.asr_type_code).ToArray());
             }
         }
     }

@@ -145,6 +145,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 row.asset.as_db_id = 1;
                 row.asset.as_db_site = MimosaAdapter.BuildSite(1004, 1);
                 row.asset.as_type_code = 1;
+                row.asset.asr_type_code = row.as_readiness_type.asr_type_code;
                 row.asset.asr_type_codeSpecified = true;
                 // The asset points to the readiness type by copying its id and site; changing the
                 // readiness record alone breaks that link.
@@ -269,6 +270,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 row.asset.as_db_id = 1;
                 row.asset.as_db_site = MimosaAdapter.BuildSite(1004, 1);
                 row.asset.as_type_code = 1;
+                row.asset.asr_type_code = row.as_readiness_type.asr_type_code;
                 row.asset.asr_type_codeSpecified = true;
                 row.asset.asr_db_id = row.as_readiness_type.asr_db_id;
                 row.asset.asr_db_idSpecified = true;
