@@ -20,7 +20,7 @@ namespace ValreVo.Mimosa.MimosaTrendLibrary
         private string mapperUrl = string.Empty;
         /// <summary>
         /// Defaults to true; a request only overrides it when its header marks the flag as
-        /// specified. The field keeps the last request's value across calls on the same instance.
+        /// specified. The field is reset to the default at the start of each request.
         /// </summary>
         private bool includeCRISRows = true;
         #endregion
@@ -48,6 +48,7 @@ namespace ValreVo.Mimosa.MimosaTrendLibrary
             create_scalar_data_and_alarms_req req = (create_scalar_data_and_alarms_req)query.Item;
 
             // check if CRIS rows are included
+            this.includeCRISRows = true;
             if (req.header.include_CRIS_ref_data_rowsSpecified)
             {
                 // The flag decides whether reference rows such as engineering units, location
