@@ -12,8 +12,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 {
   /// <summary>
   /// Turns one create-request-for-work message into an acknowledgment. The reference lists and the
-  /// CRIS flag are instance fields, so reference rows from earlier calls on the same instance stay
-  /// in the lists and are emitted again.
+  /// CRIS flag are instance fields, and both are reset at the start of each request.
   /// </summary>
   public class CreateAssetRequestForWork
   {
@@ -21,8 +20,8 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 	private string connectionString = string.Empty;
 	private string mapperUrl = string.Empty;
 		/// <summary>
-		/// Defaults to true, and a request that sets the header flag overwrites it for every later
-		/// call on this instance.
+		/// Reset to true at the start of each request, and a request that sets the header flag
+		/// overwrites it.
 		/// </summary>
 		private bool includeCRISRows = true;
 
@@ -47,10 +46,16 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 	  MimosaAdapter.ErrorCodes code = MimosaAdapter.ErrorCodes.NoError;
 	  RequestForWorkResult result = null;
 
+	  this.workManagementTypes.Clear();
+	  this.priorityTypes.Clear();
+	  this.engineeringUnits.Clear();
+	  this.agents.Clear();
+
 	  // Throws InvalidCastException if Item holds any other message type. No error code covers
 	  // this.
 	  create_as_rfw_and_wr_req req = (create_as_rfw_and_wr_req)createWorkRequest.Item;
 
+	  this.includeCRISRows = true;
 	  if( req.header.include_CRIS_ref_data_rowsSpecified)
 	  {
 		this.includeCRISRows = req.header.include_CRIS_ref_data_rows;
@@ -254,8 +259,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 	  object container = null;
 	  try
 	  {
-		// Unlike the work order, the work request's type is added without a null check.
-		if(result.WorkRequest != null) this.AddWorkManagementType(result.WorkRequest.WorkManagementType);
+		if(result.WorkRequest != null && result.WorkRequest.WorkManagementType != null) this.AddWorkManagementType(result.WorkRequest.WorkManagementType);
 		if(result.WorkOrder != null)
 		  if(result.WorkOrder.WorkManagementType != null) this.AddWorkManagementType(result.WorkOrder.WorkManagementType);
 
