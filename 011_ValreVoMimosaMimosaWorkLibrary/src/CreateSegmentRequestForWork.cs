@@ -27,7 +27,13 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 			RequestForWorkResult result = null;
 			create_sg_rfw_and_wr_req req = (create_sg_rfw_and_wr_req)createWorkRequest.Item;
 
+			this.workManagementTypes.Clear();
+			this.priorityTypes.Clear();
+			this.engineeringUnits.Clear();
+			this.agents.Clear();
+
 			//see if the request tells if they want CRIS values back
+			includeCRISRows = true;
 			if(req.header.include_CRIS_ref_data_rowsSpecified)
 				includeCRISRows = req.header.include_CRIS_ref_data_rows;
 			// An empty path is passed on when the lookup service reports a failure. A null adapter
@@ -210,7 +216,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 			Object tempObject = null;
 			try
 			{				
-				if(result.WorkRequest != null)
+				if(result.WorkRequest != null && result.WorkRequest.WorkManagementType != null)
 					this.AddWorkManagementType(result.WorkRequest.WorkManagementType);
 				if(result.WorkOrder != null)
 				{
