@@ -69,11 +69,11 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
             WorkXML8019_03.query_wo_req req = (WorkXML8019_03.query_wo_req)queryWorkOrder.Item;
 
             // Check to see if CRISServices rows should be included
+            includeCRISRows = true;
             if (req.header.include_CRIS_ref_data_rowsSpecified)
             {
-                // includeCRISRows is an instance field that is never reset, so a false value from
-                // one request carries over to later requests on the same object unless they set
-                // the flag themselves.
+                // includeCRISRows is reset to true at the start of each request, so a value from
+                // one request does not carry over to later requests on the same object.
                 includeCRISRows = req.header.include_CRIS_ref_data_rows;
             }
 
