@@ -38,6 +38,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 			WorkXML8020_03.query_wo_audit_req qry_req = (WorkXML8020_03.query_wo_audit_req)queryWorkOrderStatus.Item;
 
 			// Check if the CRIS reference data rows are to be excluded
+			includeCRISRows = true;
 			if(qry_req.header.include_CRIS_ref_data_rowsSpecified)
 				includeCRISRows = qry_req.header.include_CRIS_ref_data_rows;
 
