@@ -32,9 +32,10 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 			MimosaAdapter.ErrorCodes errCode = MimosaAdapter.ErrorCodes.NO_ERROR;
 			WorkInterface.WorkRequestAuditResult result = null;
 
-			// The cast throws if Item is not a query_wr_audit_req; includeCRISRows persists across
-			// calls as in QueryWorkRequest.
+			// The cast throws if Item is not a query_wr_audit_req; includeCRISRows is reset for
+			// each call as in QueryWorkRequest.
 			query_wr_audit_req query = (query_wr_audit_req)queryWorkRequestStatus.Item;
+			this.includeCRISRows = true;
 			if (query.header.include_CRIS_ref_data_rowsSpecified)
 			{
 				this.includeCRISRows = query.header.include_CRIS_ref_data_rows;
@@ -98,10 +99,10 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 					errCode = SaveWorkRequestAudits(ack, result);
 				}
 
-				// After SaveWorkRequestAudits, success is forced to true even if saving failed.
-				// Only row_countSpecified below reflects the save error.
+				// After SaveWorkRequestAudits, success reflects whether saving succeeded.
+				// row_countSpecified below also reflects the save error.
 				ack.status.row_count = result.Count;
-				ack.status.success = true;
+				ack.status.success = MimosaAdapter.ErrorCodes.NO_ERROR == errCode;
 			}
 			// row_countSpecified is cleared on any error, hiding the count set above.
 			ack.status.row_countSpecified = MimosaAdapter.ErrorCodes.NO_ERROR == errCode;
