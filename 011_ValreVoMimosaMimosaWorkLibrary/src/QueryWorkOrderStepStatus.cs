@@ -39,6 +39,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 			WorkXML8022_03.query_wo_step_audit_req qry_req = (WorkXML8022_03.query_wo_step_audit_req)queryWorkOrderStepStatus.Item;
 
 			// Check if the CRIS reference data rows are to be excluded
+			includeCRISRows = true;
 			if(qry_req.header.include_CRIS_ref_data_rowsSpecified)
 				includeCRISRows = qry_req.header.include_CRIS_ref_data_rows;
 

@@ -35,9 +35,9 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
 			// The cast throws if Item is not a query_wr_req; nothing below catches it.
 			query_wr_req query = (query_wr_req)queryWorkRequest.Item;
-			// includeCRISRows is an instance field, so a value set here carries over to later
-			// calls on the same object. A request that leaves the flag unspecified then inherits
-			// the previous setting rather than the default of true.
+			// includeCRISRows is an instance field, reset to the default of true for each call, so
+			// a request that leaves the flag unspecified does not inherit an earlier setting.
+			this.includeCRISRows = true;
 			if (query.header.include_CRIS_ref_data_rowsSpecified)
 			{
 				this.includeCRISRows = query.header.include_CRIS_ref_data_rows;
