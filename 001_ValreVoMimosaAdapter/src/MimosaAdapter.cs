@@ -120,8 +120,7 @@ namespace ValreVo.Mimosa.Adapter
 			// Each word is written as eight uppercase hex digits, giving 16 ASCII bytes; for
 			// example, (1, 2) becomes "0000000100000002".
 			string result = highWord.ToString("X8") + lowWord.ToString("X8");
-			System.Text.Encoding c = System.Text.Encoding.ASCII;
-			return c.GetBytes(result);
+			return System.Text.Encoding.ASCII.GetBytes(result);
 		}
 
 		/// <summary>
