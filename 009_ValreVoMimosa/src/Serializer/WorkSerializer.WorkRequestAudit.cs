@@ -347,8 +347,8 @@ namespace ValreVo.Mimosa.Serializer
                 fieldInfo = mimosaAuditReqType.GetField("by_agent_idSpecified");
                 // An agent object is created only when the flag is set. If it is not,
                 // IssuedByAgent is left as the caller supplied it.
-                bool issuedBySpeicifed = (bool)fieldInfo.GetValue(mimosaObject);
-                if (issuedBySpeicifed)
+                bool issuedBySpecified = (bool)fieldInfo.GetValue(mimosaObject);
+                if (issuedBySpecified)
                 {
                     audit.IssuedByAgent = new Agent();
 
@@ -377,8 +377,8 @@ namespace ValreVo.Mimosa.Serializer
                 fieldInfo = mimosaAuditReqType.GetField("from_sy_agent_idSpecified");
                 // The sending system is optional in the same way, and is mapped with its own site
                 // code.
-                bool fromSpeicifed = (bool)fieldInfo.GetValue(mimosaObject);
-                if (fromSpeicifed)
+                bool fromSpecified = (bool)fieldInfo.GetValue(mimosaObject);
+                if (fromSpecified)
                 {
                     audit.FromSystem = new Agent();
 
@@ -709,8 +709,8 @@ namespace ValreVo.Mimosa.Serializer
 
                 // check that the work order includes an by agent group
                 fieldInfo = mimosaAuditOrderType.GetField("by_agent_idSpecified");
-                bool issuedBySpeicifed = (bool)fieldInfo.GetValue(mimosaObject);
-                if (issuedBySpeicifed)
+                bool issuedBySpecified = (bool)fieldInfo.GetValue(mimosaObject);
+                if (issuedBySpecified)
                 {
                     // The issuing agent is created only when its flag is set, and is mapped with
                     // its own site code.
@@ -735,8 +735,8 @@ namespace ValreVo.Mimosa.Serializer
 
                 // check that the record includes an from agent group
                 fieldInfo = mimosaAuditOrderType.GetField("from_sy_agent_idSpecified");
-                bool fromSpeicifed = (bool)fieldInfo.GetValue(mimosaObject);
-                if (fromSpeicifed)
+                bool fromSpecified = (bool)fieldInfo.GetValue(mimosaObject);
+                if (fromSpecified)
                 {
                     // The sending system is optional in the same way.
                     audit.FromSystem = new Agent();
