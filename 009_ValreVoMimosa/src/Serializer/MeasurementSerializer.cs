@@ -208,7 +208,7 @@ namespace ValreVo.Mimosa.Serializer
                 fieldInfo.SetValue(mimosaObject, (ushort)1);
                 
                 fieldInfo = objectType.GetField("rstat_type_codeSpecified");
-                fieldInfo.SetValue(mimosaObject, (bool)true);
+                fieldInfo.SetValue(mimosaObject, true);
 
                 // create and fill the update object
                 MimosaAdapter.ErrorCodes errorCode = GeneralSerializer.Marshal(mimosaObject, objectType,
@@ -417,7 +417,7 @@ namespace ValreVo.Mimosa.Serializer
                 fieldInfo.SetValue(mimosaObject, (ushort)1);
                 
                 fieldInfo = objectType.GetField("rstat_type_codeSpecified");
-                fieldInfo.SetValue(mimosaObject, (bool)true);
+                fieldInfo.SetValue(mimosaObject, true);
 
                 // create and fill the update object
                 MimosaAdapter.ErrorCodes errorCode = GeneralSerializer.Marshal(mimosaObject, objectType,
@@ -626,7 +626,7 @@ namespace ValreVo.Mimosa.Serializer
 
 				// gmt_event is the timestamp, no timezone support, must be UTC
 				fieldInfo = objectType.GetField("gmt_event");
-				fieldInfo.SetValue(mimosaObject, (DateTime)numericData.TimeOfMeasurement);
+				fieldInfo.SetValue(mimosaObject, numericData.TimeOfMeasurement);
 				
 				// dataValue
 				fieldInfo = objectType.GetField("data_value");
@@ -670,7 +670,7 @@ namespace ValreVo.Mimosa.Serializer
                 fieldInfo.SetValue(mimosaObject, (ushort)1);
                 
                 fieldInfo = objectType.GetField("rstat_type_codeSpecified");
-                fieldInfo.SetValue(mimosaObject, (bool)true);
+                fieldInfo.SetValue(mimosaObject, true);
 
                 // create and fill the update object
                 MimosaAdapter.ErrorCodes errorCode = GeneralSerializer.Marshal(mimosaObject, objectType,
@@ -1229,7 +1229,7 @@ namespace ValreVo.Mimosa.Serializer
 				fieldInfo = objectType.GetField("gmt_event");
 				// The time is copied unchanged, with no conversion to UTC, so the caller must
 				// already supply UTC.
-				fieldInfo.SetValue(mimosaObject, (DateTime)
+				fieldInfo.SetValue(mimosaObject,
 					measurementEvent.MeasurementData.TimeOfMeasurement);
 
                 // log_id is skipped
@@ -1293,7 +1293,7 @@ namespace ValreVo.Mimosa.Serializer
 					fieldInfo.SetValue(mimosaObject, true);
 
 					fieldInfo = objectType.GetField("gmt_stored");
-					fieldInfo.SetValue(mimosaObject, (DateTime)measurementEvent.TimeOfStorage);
+					fieldInfo.SetValue(mimosaObject, measurementEvent.TimeOfStorage);
 
 					// local timezone offset
 					if (measurementEvent.TimeOfStorageLocalHourDeltaSpecified)
@@ -1577,7 +1577,7 @@ namespace ValreVo.Mimosa.Serializer
                 fieldInfo.SetValue(mimosaObject, (ushort)1);
                 
                 fieldInfo = objectType.GetField("rstat_type_codeSpecified");
-                fieldInfo.SetValue(mimosaObject, (bool)true);
+                fieldInfo.SetValue(mimosaObject, true);
 
                 // create and fill the update object
                 MimosaAdapter.ErrorCodes errorCode = GeneralSerializer.Marshal(mimosaObject, objectType,

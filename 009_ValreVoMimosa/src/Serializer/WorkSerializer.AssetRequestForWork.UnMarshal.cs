@@ -44,7 +44,7 @@ namespace ValreVo.Mimosa.Serializer
 
 				ApplicationResult result = null;
 
-				type = (Type)mimosaObject.GetType();
+				type = mimosaObject.GetType();
 
 				// miUpdated.req_db_id & req_db_site 
 				fieldInfo = type.GetField("req_db_id");

@@ -374,7 +374,7 @@ namespace ValreVo.Mimosa.Serializer
 
                 // ---------------------------------------------------------------
                 field = mimosaType.GetField( "name" );
-                order.Description = (string) field.GetValue( mimosaObject ); ;
+                order.Description = (string) field.GetValue( mimosaObject );
 
                 // ---------------------------------------------------------------
                 MimosaAdapter.ErrorCodes error = GeneralSerializer.UnMarshal( order.UpdateInformation, mimosaObject, mapper );

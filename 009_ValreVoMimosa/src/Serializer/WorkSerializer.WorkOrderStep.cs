@@ -255,7 +255,7 @@ namespace ValreVo.Mimosa.Serializer
                     fieldInfo = type.GetField("lcinfo");
                     // The lcinfo value is passed through as it is and may be null. How null is
                     // handled is decided by GeneralSerializer.
-                    errorCode = GeneralSerializer.UnMarshal(order.UserParameters, (object)fieldInfo.GetValue(mimosaObject));
+                    errorCode = GeneralSerializer.UnMarshal(order.UserParameters, fieldInfo.GetValue(mimosaObject));
 
                     if (errorCode != MimosaAdapter.ErrorCodes.NoError)
                     {
@@ -659,7 +659,7 @@ namespace ValreVo.Mimosa.Serializer
 
                     // Handle user parameters
                     fieldInfo = type.GetField("lcinfo");
-                    errorCode = GeneralSerializer.UnMarshal(requestType.UserParameters, (object)fieldInfo.GetValue(mimosaObject));
+                    errorCode = GeneralSerializer.UnMarshal(requestType.UserParameters, fieldInfo.GetValue(mimosaObject));
 
                     if (errorCode != MimosaAdapter.ErrorCodes.NoError)
                     {
