@@ -23,7 +23,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
         {
             // The encoder turns sixteen ASCII zero characters into sixteen bytes for the site
             // fields below.
-            System.Text.ASCIIEncoding ae =(System.Text.ASCIIEncoding)( new System.Text.ASCIIEncoding());
+            System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
             query_sg_req qreq = (query_sg_req)query.Item;
             query_sg_ack qack = new query_sg_ack();
             qack.header = qreq.header;

@@ -106,7 +106,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 // Type rows use BuildSite(0, 0), while segments and the message code use
                 // BuildSite(1004, 1). Changing a site in one place and not the others makes the
                 // rows disagree with each other.
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 286;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -125,7 +125,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 // This is the value a client sends back as segment_id to reach the next level. It
                 // must equal the id tested by the branch for the line below, which is 1.
                 _qResponseRow.segment.segment_id = 1;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 // The segment's type keys are copied from the segment_type of the same row. This
                 // keeps the pair consistent when the type values above are edited, and it is why
                 // segment_type has to be filled before these lines run.
@@ -156,7 +156,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -172,7 +172,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.segment_group_yn = charYN.Y;
                 // A client sends this id to get the sixteen sections built in the branch for 2.
                 _qResponseRow.segment.segment_id = 2;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -197,7 +197,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -212,7 +212,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 // N, because no branch handles id 3, so a children query for it returns zero rows.
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 3;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -234,7 +234,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -248,7 +248,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 4;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -268,7 +268,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -282,7 +282,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 5;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -302,7 +302,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -316,7 +316,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 6;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -336,7 +336,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -350,7 +350,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 7;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -370,7 +370,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -384,7 +384,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 8;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -404,7 +404,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -418,7 +418,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 9;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -438,7 +438,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -454,7 +454,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 // its two pieces of equipment.
                 _qResponseRow.segment.segment_group_yn = charYN.Y;
                 _qResponseRow.segment.segment_id = 10;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -474,7 +474,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -491,7 +491,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 // and tag number are not derived from each other; for example, W16 is id 23. Each
                 // must be edited on its own.
                 _qResponseRow.segment.segment_id = 16;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -511,7 +511,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -525,7 +525,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 17;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -545,7 +545,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -559,7 +559,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 18;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -579,7 +579,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -593,7 +593,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 19;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -613,7 +613,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -627,7 +627,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 20;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -647,7 +647,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -661,7 +661,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 21;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -681,7 +681,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -695,7 +695,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 22;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -715,7 +715,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -729,7 +729,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment.rstat_type_codeSpecified = true;
                 _qResponseRow.segment.segment_group_yn = charYN.N;
                 _qResponseRow.segment.segment_id = 23;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -755,7 +755,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -771,7 +771,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 // Equipment ids do not follow the section range: this one is 1001001 and the next
                 // is 31. No branch handles either id, so both are leaves marked N.
                 _qResponseRow.segment.segment_id = 1001001;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -791,7 +791,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 _qResponseRow.segment_type.rstat_type_code = 1;
                 _qResponseRow.segment_type.rstat_type_codeSpecified = true;
                 _qResponseRow.segment_type.sg_db_id = 0;
-                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite((uint)0, (uint)0);
+                _qResponseRow.segment_type.sg_db_site = MimosaAdapter.BuildSite(0, 0);
                 _qResponseRow.segment_type.sg_type_code = 225;
                 _qResponseRow.segment_type.lcinfo = new headerLcinfo();
                 _qResponseRow.segment_type.lcinfo.attr_name = null;
@@ -807,7 +807,7 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
                 // Id 31 lies outside both section ranges (3 to 10 and 16 to 23), and no other row
                 // in the tree uses it.
                 _qResponseRow.segment.segment_id = 31;
-                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite((uint)1004, (uint)1);
+                _qResponseRow.segment.segment_site = MimosaAdapter.BuildSite(1004, 1);
                 _qResponseRow.segment.sg_db_id = _qResponseRow.segment_type.sg_db_id;
                 _qResponseRow.segment.sg_db_site = _qResponseRow.segment_type.sg_db_site;
                 _qResponseRow.segment.sg_type_code = _qResponseRow.segment_type.sg_type_code;
@@ -821,8 +821,8 @@ namespace ValreVo.Mimosa.MimosaRegistryLibrary
 
             // This is set to true on every path, including ids no branch handles. An unknown id
             // and a leaf therefore both come back as success with zero rows.
-            _qResponse.status.success = !false;
-            _qResponse.status.message_code = MimosaAdapter.BuildMessageCode(MimosaAdapter.BuildSite((uint)1004, (uint)1), MimosaAdapter.ErrorCodes.OPERATION_SUCCEEDED);
+            _qResponse.status.success = true;
+            _qResponse.status.message_code = MimosaAdapter.BuildMessageCode(MimosaAdapter.BuildSite(1004, 1), MimosaAdapter.ErrorCodes.OPERATION_SUCCEEDED);
             // ErrorStrings is indexed by the integer value of the enum member. Its entries must
             // stay in the same order as the ErrorCodes values, or the text will not match the code
             // in message_code.
