@@ -60,7 +60,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
             // The following variable is used to hold the error code that is ultimately returned
             // in the status object of the XML body.  Initialize it to 0
-            ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes statusCode = 0;
+            ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes statusCode = ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes.NoError;
 
             // The following object holds the result of the adapter's QueryWorkOrder method.
             ValreVo.Mimosa.Adapter.WorkInterface.QueryWorkOrderResult workResult = null;
@@ -108,7 +108,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
                                 statusCode = SetQueryWorkOrderParams(req, queryParameters);
 
                                 // Check for success
-                                if (statusCode == 0)
+                                if (statusCode == ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes.NoError)
                                 {
                                     // Query the requested work orders
                                     ValreVo.Mimosa.Adapter.WorkInterface.IWorkInterface workAdapter = (ValreVo.Mimosa.Adapter.WorkInterface.IWorkInterface)adapter;
@@ -139,7 +139,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
             }
 
             // Check for success
-            if (statusCode == 0)
+            if (statusCode == ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes.NoError)
             {
                 // Set the status code from the adapter result object
                 statusCode = workResult.StatusCode;
@@ -164,7 +164,7 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
                 // When the query itself reports a nonzero status, no rows and no row count are
                 // sent, only the error.
-                if (statusCode == 0)
+                if (statusCode == ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes.NoError)
                 {
                     // Check for count only
                     if (req.param.count_only == false)
@@ -176,12 +176,12 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
                     // The row count is the adapter's count even for count-only requests, and it is
                     // also reported when SaveWorkOrders fails partway.
                     ack.status.row_countSpecified = true;
-                    ack.status.row_count = (uint)workResult.Count;
+                    ack.status.row_count = workResult.Count;
                 }
 
                 // The text is found by the enum's integer value, so every ErrorCodes value must
                 // have a matching entry in ErrorStrings.
-                ack.status.success = (statusCode == 0);
+                ack.status.success = (statusCode == ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes.NoError);
                 ack.status.message_code = ValreVo.Mimosa.Adapter.MimosaAdapter.BuildMessageCode(req.param.work_order_db_site, statusCode);
                 ack.status.message_text = ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorStrings[(int)statusCode];
             }
