@@ -17,8 +17,6 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
         /// </summary>
         public WorkXML8027_03.mim_8027 QueryAgentList(WorkXML8027_03.mim_8027 queryAgents)
         {
-            System.Text.ASCIIEncoding ascii = new System.Text.ASCIIEncoding();
-
             // The cast throws InvalidCastException if Item holds anything other than a
             // query_agent_req.
             WorkXML8027_03.query_agent_req req = (WorkXML8027_03.query_agent_req)queryAgents.Item;

@@ -16,8 +16,6 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
         /// </summary>
         public WorkXML8003_03.mim_8003 QuerySolutionPackages(WorkXML8003_03.mim_8003 queryAssetSolutionPackages)
         {
-            System.Text.ASCIIEncoding ascii = new System.Text.ASCIIEncoding();
-
             // The cast throws InvalidCastException if Item is not a query_sol_for_as_req.
             WorkXML8003_03.query_sol_for_as_req req = (WorkXML8003_03.query_sol_for_as_req)queryAssetSolutionPackages.Item;
             WorkXML8003_03.query_sol_for_as_ack ack = new WorkXML8003_03.query_sol_for_as_ack();

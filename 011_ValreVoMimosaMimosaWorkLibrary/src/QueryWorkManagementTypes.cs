@@ -16,8 +16,6 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
         /// </summary>
         public WorkXML8029_04.mim_8029 QueryTypes(WorkXML8029_04.mim_8029 queryWorkManagementTypes)
         {
-            System.Text.ASCIIEncoding ascii = new System.Text.ASCIIEncoding();
-
             // The cast throws InvalidCastException if Item is not a query_work_manage_type_req.
             WorkXML8029_04.query_work_manage_type_req req = (WorkXML8029_04.query_work_manage_type_req)queryWorkManagementTypes.Item;
             WorkXML8029_04.query_work_manage_type_ack ack = new WorkXML8029_04.query_work_manage_type_ack();
