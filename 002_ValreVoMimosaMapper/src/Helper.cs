@@ -219,9 +219,9 @@ namespace ValreVo.Mimosa.Mapper
 
 			if (dataSource == xmlSource)
 			{
-				XmlHelper xmlhelper = new XmlHelper();
-				result = xmlhelper.GetTagBinding(tagId);
-				xmlhelper = null;
+				XmlHelper xmlHelper = new XmlHelper();
+				result = xmlHelper.GetTagBinding(tagId);
+				xmlHelper = null;
 			}
 
 			return result;
