@@ -58,7 +58,7 @@ namespace ValreVo.Mimosa.Tests
             Assert.Equal(new object[] { true, "done", 1u }, new object[] { s.success, s.message_text, s.row_count });
         }
 
-        // The envelope is in BlobXML4006_04.cs, the request and its param in BlobXML4006_04.2.cs.
+        // The envelope is in BlobXML4006_04.cs, the request and its param in BlobXML4006_04.RowsAndRequest.cs.
         [Fact]
         public void BlobRequestKeepsItsParam()
         {
