@@ -9,7 +9,7 @@ using Codes = ValreVo.Mimosa.Adapter.MimosaAdapter.ErrorCodes;
 
 namespace ValreVo.Mimosa.Tests
 {
-    // The adapter base (001) and the EAMAdapter (003), loaded by path as the Work and Trend handlers do.
+    // The adapter base and the EAMAdapter, loaded by path as the Work and Trend handlers do.
     public class AdapterTests
     {
         private static string Dll(string name)

@@ -9,7 +9,7 @@ using Work = Mimosa.WorkXML8031_01;
 
 namespace ValreVo.Mimosa.Tests
 {
-    // One message of each service family (006) written and read back by XmlSerializer, as the services do.
+    // One message of each service family written and read back by XmlSerializer, as the services do.
     public class MessagesTests
     {
         // A reply as the SOAP answer carries it: written and read back by XmlSerializer.

@@ -5,7 +5,7 @@ using Work = Mimosa.WorkXML8007_10;
 
 namespace ValreVo.Mimosa.Tests
 {
-    // The Blob, Rel and Work services of 005 send the request back with a not successful ack in Item.
+    // The Blob, Rel and Work services at /Mimosa send the request back with a not successful ack in Item.
     public class MimosaServicesTests
     {
         private static void AssertNotImplemented(bool success, string code, string text)
