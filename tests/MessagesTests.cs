@@ -2,6 +2,7 @@ using System.IO;
 using System.Xml.Serialization;
 using Xunit;
 using Blob = Mimosa.BlobXML4006_04;
+using BlobData = Mimosa.BlobXML4008_02;
 using Reg = Mimosa.RegXML5004_02;
 using Rel = Mimosa.RelXML7023_01;
 using Trend = Mimosa.TrendXML1003_02;
@@ -66,6 +67,17 @@ namespace ValreVo.Mimosa.Tests
                 meas_loc_id = 5, tech_type_code = 3, tech_type_codeSpecified = true } } }, "<query_mevent_req");
             Blob.param p = Assert.IsType<Blob.query_mevent_req>(m.Item).param;
             Assert.Equal(new object[] { 5u, 3u, true }, new object[] { p.meas_loc_id, p.tech_type_code, p.tech_type_codeSpecified });
+        }
+
+        // mevent_blob_type is written with the blob type row's own attributes, not the blob data's.
+        [Fact]
+        public void BlobDataRequestKeepsItsBlobTypeRow()
+        {
+            var m = RoundTrip(new BlobData.mim_4008 { Item = new BlobData.create_mevent_blob_data_and_alarms_req {
+                mevent_blob_type = new BlobData.mevent_blob_typeTYPE { meb_type_code = 2, name = "jpeg" } } },
+                "<mevent_blob_type mebt_db_id=\"0\" meb_type_code=\"2\" name=\"jpeg\" />");
+            BlobData.mevent_blob_typeTYPE t = Assert.IsType<BlobData.create_mevent_blob_data_and_alarms_req>(m.Item).mevent_blob_type;
+            Assert.Equal(new object[] { 2u, "jpeg" }, new object[] { t.meb_type_code, t.name });
         }
 
         [Fact]

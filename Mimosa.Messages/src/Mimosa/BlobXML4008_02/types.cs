@@ -255,11 +255,7 @@ namespace Mimosa.BlobXML4008_02 {
         
         public mevent_blob_dataTYPE mevent_blob_data;
         
-        /// <summary>
-        /// mevent_blob_type is declared with the same type as mevent_blob_data, so both elements
-        /// share that type's shape.
-        /// </summary>
-        public mevent_blob_dataTYPE mevent_blob_type;
+        public mevent_blob_typeTYPE mevent_blob_type;
         
         public blob_data_typeTYPE blob_data_type;
         
