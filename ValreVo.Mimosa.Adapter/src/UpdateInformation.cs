@@ -159,9 +159,9 @@ namespace ValreVo.Mimosa.Adapter
                 info = objectType.GetField("last_upd_db_id");
                 info.SetValue(objectData, uint.Parse(LastUpdatedByDbId));        
                 
-                // This looks the site field up but never writes to it, so the enterprise and site
-                // ids are not copied out.
+                // The enterprise and site ids go out together as the site code.
                 info = objectType.GetField("last_upd_db_site");
+                info.SetValue(objectData, MimosaAdapter.BuildSite(uint.Parse(LastUpdatedByDbEnterpriseId), uint.Parse(LastUpdatedByDbSiteId)));
             }
 
             // This returns true whenever the target is not null; fields that are missing throw
