@@ -289,8 +289,8 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 	}
 
 	/// <summary>
-	/// Agents are deduplicated only by their agent type's code, enterprise and site. Two different
-	/// agents that share a type are therefore collapsed to the first one.
+	/// Agents are deduplicated by their own id, enterprise and site, so the same agent named by
+	/// several records is answered once.
 	/// </summary>
 	private void AddAgent(Agent agentToCopy)
 	{
@@ -302,9 +302,9 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 
 	  foreach(Agent a in this.agents)
 	  {
-		if(a.AgentType.TypeCode == agentToCopy.AgentType.TypeCode)
-		  if(agentToCopy.AgentType.EnterpriseId == a.AgentType.EnterpriseId)
-			if(agentToCopy.AgentType.SiteId == a.AgentType.SiteId)
+		if(a.AgentId == agentToCopy.AgentId)
+		  if(agentToCopy.EnterpriseId == a.EnterpriseId)
+			if(agentToCopy.SiteId == a.SiteId)
 			  return;
 	  }
 

@@ -243,9 +243,8 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 			return returnValue;
 		}
 		/// <summary>
-		/// Agents are de-duplicated by their agent type, not by the agent itself. A second agent
-		/// whose type matches one already held is dropped, so only the first agent of each type
-		/// reaches the acknowledgement.
+		/// Agents are de-duplicated by their own id, enterprise and site, so the same agent named by
+		/// several records reaches the acknowledgement once.
 		/// </summary>
 		private void AddAgent(Agent agentToCopy)
 		{
@@ -258,9 +257,9 @@ namespace ValreVo.Mimosa.MimosaWorkLibrary
 			{
 				foreach(Agent agent in this.agents)
 				{
-					if(agent.AgentType.TypeCode == agentToCopy.AgentType.TypeCode 
-						&& agentToCopy.AgentType.EnterpriseId == agent.AgentType.EnterpriseId
-						&& agentToCopy.AgentType.SiteId == agent.AgentType.SiteId)
+					if(agent.AgentId == agentToCopy.AgentId 
+						&& agentToCopy.EnterpriseId == agent.EnterpriseId
+						&& agentToCopy.SiteId == agent.SiteId)
 						return;
 				}
 				this.agents.Add(agentToCopy);
